@@ -1,6 +1,4 @@
 using SLIDRet.Data.Datasets;
-using SLIDRet.Data.Datasets.DMMSTableAdapters;
-using SLIDRet.Data.Datasets.QueryDataTableAdapters;
 using System;
 using System.Collections.Generic;
 using System.Text;
