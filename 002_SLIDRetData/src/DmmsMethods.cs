@@ -194,7 +194,7 @@ namespace SLIDRet.Data
 
             return description.ToString();
         }
-        public static VariableInfo getVariableInfo(String variableName, DMMS dmms, Boolean checkEntity)
+        public static VariableInfo getVariableInfo(String variableName, DMMS dmms, Boolean checkEntity = false)
         {
             try
             {
