@@ -150,8 +150,8 @@ namespace SLIDRet.Data
                 using (SqlConnection conn = new SqlConnection(getConnString("master", server)))
                 {
                     conn.Open();
-                    SqlCommand cmd = new SqlCommand("SELECT name FROM sys.databases WHERE database_id > @systemDatabases ORDER BY name", conn);
-                    cmd.Parameters.AddWithValue("@systemDatabases", 4);
+                    // the first four are the system databases
+                    SqlCommand cmd = new SqlCommand("SELECT name FROM sys.databases WHERE database_id > 4 ORDER BY name", conn);
                     using (SqlDataReader reader = cmd.ExecuteReader())
                     {
                         while (reader.Read())
