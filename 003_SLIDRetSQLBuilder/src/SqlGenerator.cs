@@ -884,6 +884,8 @@ namespace SLIDRet.SQLBuilder
                     case 2:
                         if (query.isLongitudinal() && splitter[1].ToLower().StartsWith("year")) { numberTableKeys--; }
                         else { 
+                            // the position of the year column, where the univariate statistics read each row's year
+                            if (splitter[1].ToLower().StartsWith("year")) { lgYears = QueryResultVars.Count; }
                             if (splitter[1].ToLower().StartsWith("year") && renameYearColumn != false) { QueryResultVars.Add("year"); }
                             else {
                                 if(splitter[1].StartsWith("personid")){
