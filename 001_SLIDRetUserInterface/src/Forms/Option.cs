@@ -6,7 +6,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using SLIDRet.Data;
-using SLIDRet.Data.CustomDelegates;
+using static SLIDRet.Data.CustomDelegates;
 using SLIDRet.Data.Datasets;
 using SLIDRet.UserInterface.Multilingual_Resources;
 using SLIDRet.UserInterface.Properties;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using SLIDRet.Data.Datasets.DMMS;
-using SLIDRet.Data.Datasets.QueryData;
+using static SLIDRet.Data.Datasets.DMMS;
+using static SLIDRet.Data.Datasets.QueryData;
 
 namespace SLIDRet.UserInterface.Liste
 {

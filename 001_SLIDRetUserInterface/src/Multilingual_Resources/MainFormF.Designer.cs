@@ -34,10 +34,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to The CENTRAL VARIABLES DATABASE folder has not been set by the administrator.
-        ///The operation cannot be pursued.
-        ///
-        ///Please call the administrator..
+        ///   Looks up a localized string similar to Le dossier central n&apos;a pas été défini par l&apos;administrateur. L&apos;opération ne peut pas se poursuivre. Veuillez communiquer avec l&apos;administrateur..
         /// </summary>
         internal static string CentralFolderNotSet {
             get {
@@ -46,9 +43,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to SLIDRet failed to perform your conversion request.
-        ///
-        ///Check that the SAS queries inside the output contain no problem..
+        ///   Looks up a localized string similar to SLIDRet n&apos;a pas pu convertir votre requête. Vérifiez que les requêtes SAS de la sortie ne contiennent aucun problème..
         /// </summary>
         internal static string ConversionError {
             get {
@@ -57,7 +52,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Check your connection settings, the connection to the data server failed..
+        ///   Looks up a localized string similar to Vérifiez vos paramètres de connexion, la connexion au serveur de données a échoué..
         /// </summary>
         internal static string dmmsError {
             get {
@@ -66,7 +61,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to File directory is not valid, please verify your recent connection settings, the connection to the data server failed..
+        ///   Looks up a localized string similar to Le répertoire du fichier n&apos;est pas valide, veuillez vérifier vos paramètres de connexion récents, la connexion au serveur de données a échoué..
         /// </summary>
         internal static string dmmsException1 {
             get {
@@ -75,7 +70,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Make sure the network is accessible..
+        ///   Looks up a localized string similar to Assurez-vous que le réseau est accessible..
         /// </summary>
         internal static string dmmsException2 {
             get {
@@ -84,7 +79,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Copy.
+        ///   Looks up a localized string similar to &amp;Copier.
         /// </summary>
         internal static string emCopy {
             get {
@@ -93,7 +88,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Delete.
+        ///   Looks up a localized string similar to &amp;Supprimer.
         /// </summary>
         internal static string emDelete {
             get {
@@ -102,7 +97,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Edit.
+        ///   Looks up a localized string similar to É&amp;dition.
         /// </summary>
         internal static string emName {
             get {
@@ -111,7 +106,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Paste.
+        ///   Looks up a localized string similar to C&amp;oller.
         /// </summary>
         internal static string emPaste {
             get {
@@ -120,9 +115,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to A query is currently open.
-        ///
-        ///Would you like to save it before quitting ?.
+        ///   Looks up a localized string similar to Une requête est ouverte. Voulez-vous l&apos;enregistrer avant de quitter ?.
         /// </summary>
         internal static string exitMessage {
             get {
@@ -131,7 +124,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Load....
+        ///   Looks up a localized string similar to &amp;Ouvrir....
         /// </summary>
         internal static string fmLoad {
             get {
@@ -140,7 +133,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;File.
+        ///   Looks up a localized string similar to &amp;Fichier.
         /// </summary>
         internal static string fmName {
             get {
@@ -149,7 +142,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;New.
+        ///   Looks up a localized string similar to &amp;Nouvelle.
         /// </summary>
         internal static string fmNew {
             get {
@@ -158,7 +151,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Quit.
+        ///   Looks up a localized string similar to &amp;Quitter.
         /// </summary>
         internal static string fmQuit {
             get {
@@ -167,7 +160,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Save....
+        ///   Looks up a localized string similar to &amp;Enregistrer....
         /// </summary>
         internal static string fmSave {
             get {
@@ -176,7 +169,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Online help can&apos;t be reached, please Verify your network settings..
+        ///   Looks up a localized string similar to L&apos;aide en ligne est inaccessible, veuillez vérifier vos paramètres réseau..
         /// </summary>
         internal static string helpLoadFailed {
             get {
@@ -185,7 +178,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to About.
+        ///   Looks up a localized string similar to À propos.
         /// </summary>
         internal static string hmAbout {
             get {
@@ -194,7 +187,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Help.
+        ///   Looks up a localized string similar to Aide.
         /// </summary>
         internal static string hmHelp {
             get {
@@ -203,7 +196,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Help.
+        ///   Looks up a localized string similar to &amp;Aide.
         /// </summary>
         internal static string hmName {
             get {
@@ -212,7 +205,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Switch to French.
+        ///   Looks up a localized string similar to Passer à l&apos;anglais.
         /// </summary>
         internal static string languageSwitch {
             get {
@@ -221,9 +214,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Impossible to read the selected file.
-        ///
-        ///Please make sure your are opening a SLIDRet 4.0 query..
+        ///   Looks up a localized string similar to Impossible de lire le fichier choisi. Assurez-vous d&apos;ouvrir une requête SLIDRet 4.0..
         /// </summary>
         internal static string loadError {
             get {
@@ -232,7 +223,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to New query.
+        ///   Looks up a localized string similar to Nouvelle requête.
         /// </summary>
         internal static string newQuery {
             get {
@@ -241,15 +232,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to WARNING...
-        ///
-        ///The number of men and women is different.
-        ///The restriction may be wrong for the queried data.
-        ///
-        ///An unbalanced restriction is:
-        ///{0} = 1 or {1} = 0 ... the other way around ..etc
-        ///
-        ///Please verify the syntax used in your restriction..
+        ///   Looks up a localized string similar to AVERTISSEMENT... Les parenthèses des restrictions ne sont pas équilibrées. La restriction peut être erronée pour les données demandées. Veuillez vérifier la syntaxe de vos restrictions..
         /// </summary>
         internal static string restrictionUnbalanced {
             get {
@@ -258,7 +241,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Note Pad.
+        ///   Looks up a localized string similar to &amp;Outils.
         /// </summary>
         internal static string tmName {
             get {
@@ -267,7 +250,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Options.
+        ///   Looks up a localized string similar to &amp;Options.
         /// </summary>
         internal static string tmOptions {
             get {
@@ -276,7 +259,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Refresh.
+        ///   Looks up a localized string similar to &amp;Actualiser.
         /// </summary>
         internal static string tmRefresh {
             get {
@@ -285,7 +268,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Refresh the central database.
+        ///   Looks up a localized string similar to Actualiser la base de données centrale.
         /// </summary>
         internal static string tmRefreshToolTip {
             get {
@@ -294,7 +277,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Step 3 - Required information selection.
+        ///   Looks up a localized string similar to Étape 3 - Sélection de l&apos;information requise.
         /// </summary>
         internal static string tpRequiredInfo {
             get {
@@ -303,7 +286,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Step 4 - Restriction and order panel.
+        ///   Looks up a localized string similar to Étape 4 - Restrictions et ordre.
         /// </summary>
         internal static string tpRestrictOrder {
             get {
@@ -312,7 +295,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Step 6 - Viewing.
+        ///   Looks up a localized string similar to Étape 6 - Visualisation.
         /// </summary>
         internal static string tpRun {
             get {
@@ -321,7 +304,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Step 5 - Query Summary.
+        ///   Looks up a localized string similar to Étape 5 - Sommaire de la requête.
         /// </summary>
         internal static string tpSummary {
             get {
@@ -330,7 +313,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Step 2 - Variable Selection Panel.
+        ///   Looks up a localized string similar to Étape 2 - Sélection des variables.
         /// </summary>
         internal static string tpVarSelection {
             get {
@@ -339,7 +322,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Step 1 - Define the Analytic Context.
+        ///   Looks up a localized string similar to Étape 1 - Définir le contexte analytique.
         /// </summary>
         internal static string tpViewData {
             get {
@@ -348,7 +331,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Add new source.
+        ///   Looks up a localized string similar to Ajouter une source.
         /// </summary>
         internal static string tsbAddNewSource {
             get {
@@ -357,7 +340,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Find next.
+        ///   Looks up a localized string similar to Chercher le suivant.
         /// </summary>
         internal static string tsbNext {
             get {
@@ -366,7 +349,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Find previous.
+        ///   Looks up a localized string similar to Chercher le précédent.
         /// </summary>
         internal static string tsbPrevious {
             get {
@@ -375,7 +358,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Perform search.
+        ///   Looks up a localized string similar to Lancer la recherche.
         /// </summary>
         internal static string tsbSearch {
             get {
@@ -384,7 +367,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Search.
+        ///   Looks up a localized string similar to &amp;Rechercher.
         /// </summary>
         internal static string tslSearch {
             get {
@@ -393,7 +376,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up the localized server label.
+        ///   Looks up a localized string similar to Source de données :.
         /// </summary>
         internal static string tslServer {
             get {
@@ -402,7 +385,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Description.
+        ///   Looks up a localized string similar to &amp;Description.
         /// </summary>
         internal static string tsmiDescription {
             get {
@@ -411,7 +394,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to &amp;Long name.
+        ///   Looks up a localized string similar to Nom &amp;long.
         /// </summary>
         internal static string tsmiLongName {
             get {
@@ -420,7 +403,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to S&amp;hort name.
+        ///   Looks up a localized string similar to Nom &amp;court.
         /// </summary>
         internal static string tsmiShortName {
             get {
@@ -429,7 +412,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Search in:.
+        ///   Looks up a localized string similar to Chercher dans :.
         /// </summary>
         internal static string tsSearchCriteria {
             get {
@@ -438,7 +421,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Search for:.
+        ///   Looks up a localized string similar to Chercher :.
         /// </summary>
         internal static string tsSearchText {
             get {
@@ -447,9 +430,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Form the query has been saved with a non supported file extension.
-        ///
-        ///Please verify the script in the output window to verify that the query has been saved as expected..
+        ///   Looks up a localized string similar to La requête a été enregistrée avec une extension de fichier non prise en charge. Veuillez vérifier dans la fenêtre de sortie que la requête a été enregistrée comme prévu..
         /// </summary>
         internal static string wrongExtension {
             get {

@@ -48,7 +48,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to And/OR.
+        ///   Looks up a localized string similar to Et/Ou.
         /// </summary>
         internal static string AndOrColumn {
             get {
@@ -57,7 +57,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Bracket Balance.
+        ///   Looks up a localized string similar to Équilibre des parenthèses.
         /// </summary>
         internal static string BracketBalanceColumn {
             get {
@@ -66,7 +66,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Apply.
+        ///   Looks up a localized string similar to Appliquer.
         /// </summary>
         internal static string btnApply {
             get {
@@ -75,7 +75,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Add.
+        ///   Looks up a localized string similar to Ajouter.
         /// </summary>
         internal static string btnOrderAdd {
             get {
@@ -84,7 +84,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Remove Selected.
+        ///   Looks up a localized string similar to Retirer la sélection.
         /// </summary>
         internal static string btnRemoveSelected {
             get {
@@ -93,7 +93,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Reset.
+        ///   Looks up a localized string similar to Réinitialiser.
         /// </summary>
         internal static string btnRestrictionReset {
             get {
@@ -102,7 +102,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to is not of the correct data type. It will not be included in line editor..
+        ///   Looks up a localized string similar to n&apos;est pas du bon type de données. Il ne sera pas inclus dans l&apos;éditeur de ligne..
         /// </summary>
         internal static string FieldFailed {
             get {
@@ -111,7 +111,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Line Editor.
+        ///   Looks up a localized string similar to Éditeur de ligne.
         /// </summary>
         internal static string gbLineEditor {
             get {
@@ -129,7 +129,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to relevant help files.
+        ///   Looks up a localized string similar to index_f.html.
         /// </summary>
         internal static string helpLineEditor {
             get {
@@ -138,7 +138,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to relevant help files..
+        ///   Looks up a localized string similar to index_f.html.
         /// </summary>
         internal static string helpRestriction {
             get {
@@ -147,7 +147,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to And/Or.
+        ///   Looks up a localized string similar to Et/Ou.
         /// </summary>
         internal static string lblAndOr {
             get {
@@ -165,7 +165,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Operator.
+        ///   Looks up a localized string similar to Opérateur.
         /// </summary>
         internal static string lblOperator {
             get {
@@ -174,7 +174,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Set the order of variables selected for the particular year. This would determine the order each variable would be printed in the output..
+        ///   Looks up a localized string similar to Déterminez l&apos;ordre des variables choisies pour l&apos;année. Il fixe l&apos;ordre dans lequel chaque variable est écrite dans la sortie..
         /// </summary>
         internal static string lblOrderInfo {
             get {
@@ -183,7 +183,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Restrictions are not balanced.
+        ///   Looks up a localized string similar to Les restrictions ne sont pas équilibrées.
         /// </summary>
         internal static string lblRestrictionBalance {
             get {
@@ -192,7 +192,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Create a flexible query process for each variable using the line editor.  To enhance the restriction mechanism, you can utilize the left or right bracket and AND/OR conditional operators to specify what restrictions to bring back.  The left and right bracket is located in the variables and values combo box respectively..
+        ///   Looks up a localized string similar to Créez une requête souple pour chaque variable avec l&apos;éditeur de ligne. Vous pouvez utiliser les parenthèses gauche et droite et les opérateurs ET/OU pour préciser les restrictions. Les parenthèses gauche et droite se trouvent dans les listes des variables et des valeurs..
         /// </summary>
         internal static string lblRestrictionInfo {
             get {
@@ -210,7 +210,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Value.
+        ///   Looks up a localized string similar to Valeur.
         /// </summary>
         internal static string lblValue {
             get {
@@ -228,7 +228,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Please select variable to see its description.
+        ///   Looks up a localized string similar to Veuillez choisir une variable pour voir sa description.
         /// </summary>
         internal static string lblVariableDescription {
             get {
@@ -237,7 +237,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Year.
+        ///   Looks up a localized string similar to Année.
         /// </summary>
         internal static string lblYear {
             get {
@@ -246,7 +246,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to has been added at the bottom of the list of the selected order lis. You can use the up and down arrow to change it position in the list..
+        ///   Looks up a localized string similar to a été ajoutée au bas de la liste de l&apos;ordre choisi. Utilisez les flèches pour changer sa position dans la liste..
         /// </summary>
         internal static string OrderAdd {
             get {
@@ -255,7 +255,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Restrictions have been applied.
+        ///   Looks up a localized string similar to Les restrictions ont été appliquées.
         /// </summary>
         internal static string RestrictionApply {
             get {
@@ -264,7 +264,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Restriction Editor.
+        ///   Looks up a localized string similar to Éditeur de restrictions.
         /// </summary>
         internal static string RestrictionColumn {
             get {
@@ -273,7 +273,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The restrictions entered are not correct. There are errors in it. Please correct errors accordingly..
+        ///   Looks up a localized string similar to Les restrictions saisies ne sont pas correctes. Veuillez corriger les erreurs..
         /// </summary>
         internal static string RestrictionError {
             get {
@@ -282,7 +282,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Restrictions have been reset.
+        ///   Looks up a localized string similar to Les restrictions ont été réinitialisées.
         /// </summary>
         internal static string RestrictionReset {
             get {
@@ -291,7 +291,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Order.
+        ///   Looks up a localized string similar to Ordre.
         /// </summary>
         internal static string tp2Order {
             get {
@@ -300,7 +300,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Restrict.
+        ///   Looks up a localized string similar to Restreindre.
         /// </summary>
         internal static string tp2Restrict {
             get {

@@ -48,7 +48,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The operation has been aborted.
+        ///   Looks up a localized string similar to L&apos;opération a été annulée.
         /// </summary>
         internal static string Abortded {
             get {
@@ -57,7 +57,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Preview.
+        ///   Looks up a localized string similar to Aperçu.
         /// </summary>
         internal static string btnPreview {
             get {
@@ -66,7 +66,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Run.
+        ///   Looks up a localized string similar to Exécuter.
         /// </summary>
         internal static string btnRun {
             get {
@@ -75,7 +75,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to View Output.
+        ///   Looks up a localized string similar to Voir la sortie.
         /// </summary>
         internal static string btnViewOutput {
             get {
@@ -84,7 +84,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Data Dictionary.
+        ///   Looks up a localized string similar to Dictionnaire de données.
         /// </summary>
         internal static string ckbDataDictionnary {
             get {
@@ -93,7 +93,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Data File.
+        ///   Looks up a localized string similar to Fichier de données.
         /// </summary>
         internal static string ckbDataFile {
             get {
@@ -102,7 +102,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Layout.
+        ///   Looks up a localized string similar to Format.
         /// </summary>
         internal static string ckbLayout {
             get {
@@ -111,7 +111,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Associate Variable.
+        ///   Looks up a localized string similar to Variable associée.
         /// </summary>
         internal static string ckbRenameYear {
             get {
@@ -120,7 +120,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SAS Permanent Dataset.
+        ///   Looks up a localized string similar to Fichier SAS permanent.
         /// </summary>
         internal static string ckbSasDataset {
             get {
@@ -129,7 +129,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Univariate Table.
+        ///   Looks up a localized string similar to Tableau univarié.
         /// </summary>
         internal static string ckbUnivariate {
             get {
@@ -138,7 +138,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to XML Metadata.
+        ///   Looks up a localized string similar to Métadonnées XML.
         /// </summary>
         internal static string ckbXml {
             get {
@@ -147,7 +147,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to restrictions validation has been failed.
+        ///   Looks up a localized string similar to la validation des restrictions a échoué.
         /// </summary>
         internal static string FailedRestrValidation {
             get {
@@ -156,7 +156,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Language Selection.
+        ///   Looks up a localized string similar to Choix de la langue.
         /// </summary>
         internal static string gbLanguage {
             get {
@@ -165,7 +165,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Output.
+        ///   Looks up a localized string similar to Sortie.
         /// </summary>
         internal static string gbOutput {
             get {
@@ -174,7 +174,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Files to be Generated.
+        ///   Looks up a localized string similar to Fichiers à produire.
         /// </summary>
         internal static string gbOutputSelection {
             get {
@@ -183,7 +183,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Required Weight.
+        ///   Looks up a localized string similar to Poids requis.
         /// </summary>
         internal static string gbRequiredWeight {
             get {
@@ -192,7 +192,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to relevant help files..
+        ///   Looks up a localized string similar to index_f.html.
         /// </summary>
         internal static string helpLanguage {
             get {
@@ -201,7 +201,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to relevant help files..
+        ///   Looks up a localized string similar to index_f.html.
         /// </summary>
         internal static string helpOutput {
             get {
@@ -210,7 +210,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to relevant help files.
+        ///   Looks up a localized string similar to index_f.html.
         /// </summary>
         internal static string helpWeight {
             get {
@@ -219,9 +219,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to If you are satisfied with your selections, click on Preview to see the text of the program or click on Run to run the program.
-        ///Once the information is run or previewed per your request, you will be presented with an auxiliary dialog box asking if you would like to view your outputs.
-        ///To see your attributes files, click on the &apos;View Output&apos; button within the auxiliary dialog box..
+        ///   Looks up a localized string similar to Si vos choix vous conviennent, cliquez sur Aperçu pour voir le texte du programme ou sur Exécuter pour l&apos;exécuter. Une fois l&apos;exécution ou l&apos;aperçu terminé, une boîte de dialogue vous demandera si vous voulez voir vos sorties. Pour voir vos fichiers, cliquez sur le bouton « Voir la sortie » de cette boîte de dialogue..
         /// </summary>
         internal static string lblRunInfo {
             get {
@@ -230,7 +228,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No output has been selected.
+        ///   Looks up a localized string similar to Aucune sortie n&apos;a été choisie.
         /// </summary>
         internal static string noOutputSelected {
             get {
@@ -239,7 +237,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to passed validation.
+        ///   Looks up a localized string similar to validation réussie.
         /// </summary>
         internal static string PassedValidation {
             get {
@@ -248,7 +246,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No file has been saved. Please save the file that will be process already..
+        ///   Looks up a localized string similar to Aucun fichier n&apos;a été enregistré. Veuillez enregistrer la requête à exécuter..
         /// </summary>
         internal static string pathNull {
             get {
@@ -257,7 +255,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Running Query.
+        ///   Looks up a localized string similar to Exécution de la requête.
         /// </summary>
         internal static string RunningQuery {
             get {
@@ -266,7 +264,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Attributes Info.
+        ///   Looks up a localized string similar to La requête doit être enregistrée avant d&apos;être exécutée. Voulez-vous l&apos;enregistrer ?.
         /// </summary>
         internal static string saveRequest {
             get {
@@ -275,7 +273,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Select variable.
+        ///   Looks up a localized string similar to Choisir une variable.
         /// </summary>
         internal static string SelectVariable {
             get {
@@ -284,7 +282,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validating Restrictions.
+        ///   Looks up a localized string similar to Validation des restrictions.
         /// </summary>
         internal static string ValidatingRestrictions {
             get {

@@ -48,7 +48,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to relevant help files..
+        ///   Looks up a localized string similar to index_f.html.
         /// </summary>
         internal static string helpSummary {
             get {
@@ -57,7 +57,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to by Variables.
+        ///   Looks up a localized string similar to Type d&apos;analyse.
         /// </summary>
         internal static string lblAnalysisType {
             get {
@@ -66,7 +66,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Analysis Unit.
+        ///   Looks up a localized string similar to Unité d&apos;analyse.
         /// </summary>
         internal static string lblAnalysisUnit {
             get {
@@ -75,7 +75,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Related Variables.
+        ///   Looks up a localized string similar to Variables choisies.
         /// </summary>
         internal static string lblSelectedVariables {
             get {
@@ -84,7 +84,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Years Related.
+        ///   Looks up a localized string similar to Années choisies.
         /// </summary>
         internal static string lblSelectedYear {
             get {
@@ -93,7 +93,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Related Theme / Entity.
+        ///   Looks up a localized string similar to Thème / entité.
         /// </summary>
         internal static string lblThemeEntity {
             get {
@@ -102,7 +102,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No Related Entity For Reference Theme.
+        ///   Looks up a localized string similar to Aucune entité liée au thème de référence.
         /// </summary>
         internal static string relatedEntitys {
             get {
@@ -111,7 +111,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No Related Theme For Reference Entity.
+        ///   Looks up a localized string similar to Aucun thème lié à l&apos;entité de référence.
         /// </summary>
         internal static string relatedThemes {
             get {

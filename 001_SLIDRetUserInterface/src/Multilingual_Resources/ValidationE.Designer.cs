@@ -33,7 +33,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Processus avorté...
+        ///   Looks up a localized string similar to Process aborted..
         /// </summary>
         internal static string Abortded {
             get {
@@ -42,7 +42,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to La validation a échouée.
+        ///   Looks up a localized string similar to The validation failed.
         /// </summary>
         internal static string FailedRestrValidation {
             get {
@@ -51,7 +51,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Aucune sortie n&apos;a été sélectionnée.
+        ///   Looks up a localized string similar to No output has been selected.
         /// </summary>
         internal static string noOutputSelected {
             get {
@@ -60,7 +60,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Aucun poids n&apos;a été sélectionné.
+        ///   Looks up a localized string similar to No weight has been selected.
         /// </summary>
         internal static string NoWeightSelected {
             get {
@@ -69,7 +69,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to La validation de vos requêtes a réussie.
+        ///   Looks up a localized string similar to Your query passed the validation.
         /// </summary>
         internal static string PassedValidation {
             get {
@@ -78,7 +78,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Exécution de la requête.
+        ///   Looks up a localized string similar to Running the query.
         /// </summary>
         internal static string RunningQuery {
             get {
@@ -87,7 +87,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Aucune variable n&apos;a été sélectionnée.
+        ///   Looks up a localized string similar to No variable has been selected.
         /// </summary>
         internal static string SelectVariable {
             get {
@@ -96,7 +96,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validation de la requête.
+        ///   Looks up a localized string similar to Validating the query.
         /// </summary>
         internal static string ValidatingQuery {
             get {

@@ -48,7 +48,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Ok.
+        ///   Looks up a localized string similar to OK.
         /// </summary>
         internal static string btnContinue {
             get {
@@ -57,7 +57,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Display at Startup.
+        ///   Looks up a localized string similar to Afficher au démarrage.
         /// </summary>
         internal static string ckbShowStartup {
             get {
@@ -66,7 +66,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Default saving location can not be empty..
+        ///   Looks up a localized string similar to L&apos;emplacement d&apos;enregistrement par défaut ne peut pas être vide..
         /// </summary>
         internal static string emptyDirError {
             get {
@@ -75,7 +75,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Applications defaults locations.
+        ///   Looks up a localized string similar to Emplacements par défaut de l&apos;application.
         /// </summary>
         internal static string gbDefaultLocation {
             get {
@@ -84,7 +84,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Language version.
+        ///   Looks up a localized string similar to Langue.
         /// </summary>
         internal static string gbLanguage {
             get {
@@ -93,7 +93,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Default saving location does not exist.
+        ///   Looks up a localized string similar to L&apos;emplacement d&apos;enregistrement par défaut n&apos;existe pas.
         /// </summary>
         internal static string invalidDirError {
             get {
@@ -102,7 +102,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Choose a the SLID&apos;ReT Software&apos;s preferences and click on Ok. You may change them in the future if you want to.
+        ///   Looks up a localized string similar to Choisissez les préférences du logiciel SLIDRet et cliquez sur OK. Vous pourrez les changer plus tard..
         /// </summary>
         internal static string lblWelcome {
             get {
@@ -111,7 +111,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Welcome.
+        ///   Looks up a localized string similar to Bienvenue.
         /// </summary>
         internal static string WelcomeScreen {
             get {

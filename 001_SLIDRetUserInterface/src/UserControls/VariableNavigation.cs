@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SLIDRet.Data;
-using SLIDRet.Data.CustomDelegates;
+using static SLIDRet.Data.CustomDelegates;
 using SLIDRet.Data.Datasets;
 using SLIDRet.UserInterface.Multilingual_Resources;
 using SLIDRet.UserInterface.Liste;
