@@ -1,0 +1,74 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace SLIDRet.Tests
+{
+    // Runs Windows Forms code on a thread of its own (under Xvfb in CI) and answers message boxes.
+    internal static class Ui
+    {
+        public static void Run(Action action)
+        {
+            Exception failure = null;
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+            {
+                throw new Exception(failure.Message, failure);
+            }
+        }
+
+        /// <summary>
+        /// A private control of a form or user control, by its field name.
+        /// </summary>
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Clicks the button that gives this answer on the next message box; returns the box's text
+        /// through the callback.
+        /// </summary>
+        public static void Answer(DialogResult answer, Action<string> shown = null)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.GetType().Name != "MessageBoxForm")
+                    {
+                        continue;
+                    }
+                    timer.Stop();
+                    shown?.Invoke(Describe(form));
+                    form.DialogResult = answer;
+                    form.Close();
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        private static string Describe(Form box)
+        {
+            FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return text != null ? Convert.ToString(text.GetValue(box)) : box.Text;
+        }
+    }
+}
