@@ -264,7 +264,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Tools.
+        ///   Looks up a localized string similar to Note Pad.
         /// </summary>
         internal static string tmName {
             get {

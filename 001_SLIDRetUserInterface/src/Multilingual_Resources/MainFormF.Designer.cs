@@ -241,7 +241,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to &amp;Outils.
+        ///   Looks up a localized string similar to Bloc-notes.
         /// </summary>
         internal static string tmName {
             get {

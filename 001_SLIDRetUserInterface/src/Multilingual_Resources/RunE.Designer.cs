@@ -264,7 +264,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The query must be saved before it runs. Do you want to save it?.
+        ///   Looks up a localized string similar to Attributes Info.
         /// </summary>
         internal static string saveRequest {
             get {

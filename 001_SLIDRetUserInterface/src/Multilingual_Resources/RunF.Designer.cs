@@ -264,7 +264,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to La requête doit être enregistrée avant d&apos;être exécutée. Voulez-vous l&apos;enregistrer ?.
+        ///   Looks up a localized string similar to Informations sur les attributs.
         /// </summary>
         internal static string saveRequest {
             get {

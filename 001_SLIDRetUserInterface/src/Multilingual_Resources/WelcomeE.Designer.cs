@@ -102,7 +102,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Choose the SLIDRet software&apos;s preferences and click on OK. You may change them later..
+        ///   Looks up a localized string similar to Choose a the SLID&apos;ReT Software&apos;s preferences and click on Ok. You may change them in the future if you want to.
         /// </summary>
         internal static string lblWelcome {
             get {
