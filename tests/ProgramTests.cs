@@ -20,7 +20,14 @@ namespace SLIDRet.Tests
             string queries = Sample.TempFolder();
             Settings.Default.queriesFolder = queries;
             Settings.Default.showWelcome = true;
+            // a first start: no data source yet, and the central folder has none
+            Settings.Default.centralSlidretFolder = Sample.TempFolder();
             Settings.Default.Save();
+            string local = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/SLIDRet";
+            if (Directory.Exists(local))
+            {
+                Directory.Delete(local, true);
+            }
             List<string> seen = new List<string>();
             TextWriter console = Console.Out;
             try

@@ -1,17 +1,36 @@
 using System;
+using System.Collections.Concurrent;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
 namespace SLIDRet.Tests
 {
-    // Runs Windows Forms code on a thread of its own (under Xvfb in CI) and answers message boxes.
+    // Runs Windows Forms code on one thread of its own (under Xvfb in CI), as the program has one
+    // user interface thread, and answers message boxes.
     internal static class Ui
     {
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action next in work.GetConsumingEnumerable())
+                {
+                    next();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
         public static void Run(Action action)
         {
             Exception failure = null;
-            Thread thread = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
             {
                 try
                 {
@@ -21,10 +40,9 @@ namespace SLIDRet.Tests
                 {
                     failure = e;
                 }
+                done.Set();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            done.WaitOne();
             if (failure != null)
             {
                 throw new Exception(failure.Message, failure);

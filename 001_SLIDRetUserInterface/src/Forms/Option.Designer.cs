@@ -383,6 +383,7 @@ namespace SLIDRet.UserInterface.Forms
             this.ckbManageConn.TabIndex = 9;
             this.ckbManageConn.Text = "ckbManageConn";
             this.ckbManageConn.UseVisualStyleBackColor = true;
+            this.ckbManageConn.CheckedChanged += new System.EventHandler(this.ckbManageConn_CheckedChanged);
             // 
             // btnRemoveSource
             // 

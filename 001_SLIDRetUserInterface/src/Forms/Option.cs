@@ -526,6 +526,13 @@ namespace SLIDRet.UserInterface.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
+        private void ckbManageConn_CheckedChanged(object sender, EventArgs e)
+        {
+            // Mono's data bindings don't read the setting back when it changes
+            gbDatasource.Enabled = ckbManageConn.Checked;
+            btnRemoveSource.Enabled = ckbManageConn.Checked;
+        }
+
         private void cbDBName_Enter(object sender, EventArgs e)
         {
             // The database list is reloaded on each focus, so it follows whatever server name is

@@ -13,6 +13,7 @@ namespace SLIDRet.UserInterface.Properties {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
         public Settings() {
+            this.SettingsSaving += this.SettingsSavingEventHandler;
         }
 
         /// <summary>
@@ -23,10 +24,19 @@ namespace SLIDRet.UserInterface.Properties {
         }
         
         /// <summary>
-        /// Empty hook for the SettingsSaving event; setting e.Cancel here would stop Save from
-        /// writing the user.config file.
+        /// Sets every setting again before Save writes the user.config file: Mono writes a setting
+        /// left at its default as an empty value, which the next start would take instead of the
+        /// default. Setting e.Cancel here would stop Save from writing the file.
         /// </summary>
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
+                global::System.Configuration.SettingsPropertyValue value = this.PropertyValues[property.Name];
+                if (value == null) {
+                    object read = this[property.Name];
+                    value = this.PropertyValues[property.Name];
+                }
+                value.PropertyValue = value.PropertyValue;
+            }
         }
 
         /// <summary>
