@@ -48,9 +48,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to An error has occurred, please verify your connection and try again.
-        ///
-        ///Error was: {0} .
+        ///   Looks up a localized string similar to An error has occurred, please verify your connection and try again..
         /// </summary>
         internal static string connError {
             get {
@@ -59,8 +57,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error occured while building Queries, check message for a further description.
-        ///Error was: {0} .
+        ///   Looks up a localized string similar to Error occured while building Queries, check message for a further description..
         /// </summary>
         internal static string errorOccured {
             get {
@@ -78,7 +75,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated COD file: '{0}'.
+        ///   Looks up a localized string similar to The file .COD was generated..
         /// </summary>
         internal static string GeneratedCOD {
             get {
@@ -87,7 +84,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated CSV file: '{0}'.
+        ///   Looks up a localized string similar to The file .CSV was generated..
         /// </summary>
         internal static string GeneratedCSV {
             get {
@@ -96,7 +93,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated Dictionary file: '{0}'.
+        ///   Looks up a localized string similar to The file .TXT was generated..
         /// </summary>
         internal static string GeneratedDIC {
             get {
@@ -105,7 +102,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated LAB file: '{0}'.
+        ///   Looks up a localized string similar to The file .LAB was generated..
         /// </summary>
         internal static string GeneratedLAB {
             get {
@@ -114,7 +111,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated LAY file: '{0}'.
+        ///   Looks up a localized string similar to The file .LAY was generated..
         /// </summary>
         internal static string GeneratedLAY {
             get {
@@ -123,7 +120,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated SAS file: '{0}'.
+        ///   Looks up a localized string similar to The file .sas7bdat was generated..
         /// </summary>
         internal static string GeneratedSAS {
             get {
@@ -132,7 +129,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated UST file: '{0}'.
+        ///   Looks up a localized string similar to The file .UST was generated..
         /// </summary>
         internal static string GeneratedUST {
             get {
@@ -141,7 +138,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Generated XML file: '{0}'.
+        ///   Looks up a localized string similar to The file .XML was generated..
         /// </summary>
         internal static string GeneratedXML {
             get {
@@ -150,7 +147,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Number of records written to CSV &quot;{0}&quot;.
+        ///   Looks up a localized string similar to Number of records written to CSV: .
         /// </summary>
         internal static string numRecords {
             get {

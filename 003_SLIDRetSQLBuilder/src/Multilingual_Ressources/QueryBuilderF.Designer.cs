@@ -48,9 +48,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Une erreur est survenue, veuillez vérifier votre connexion et essayer à nouveau.
-        ///
-        ///Message d&apos;erreur : {0}.
+        ///   Looks up a localized string similar to Une erreur est survenue, veuillez vérifier votre connexion et essayer à nouveau..
         /// </summary>
         internal static string connError {
             get {
@@ -59,8 +57,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Une erreur est survenue durant la construction de requêtes. Consultez le message pour une description plus détaillée de l&apos;erreur.
-        ///Message d&apos;erreur : {0}.
+        ///   Looks up a localized string similar to Une erreur est survenue durant la construction de requêtes. Consultez le message pour une description plus détaillée de l&apos;erreur..
         /// </summary>
         internal static string errorOccured {
             get {
@@ -78,7 +75,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier COD &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .COD a été généré..
         /// </summary>
         internal static string GeneratedCOD {
             get {
@@ -87,7 +84,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier CSV &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .CSV a été généré..
         /// </summary>
         internal static string GeneratedCSV {
             get {
@@ -96,7 +93,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier Dictionnaire &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .TXT a été généré..
         /// </summary>
         internal static string GeneratedDIC {
             get {
@@ -105,7 +102,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier LAB &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .LAB a été généré..
         /// </summary>
         internal static string GeneratedLAB {
             get {
@@ -114,7 +111,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier LAY &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .LAY a été généré..
         /// </summary>
         internal static string GeneratedLAY {
             get {
@@ -123,7 +120,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier SAS &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .sas7bdat a été généré..
         /// </summary>
         internal static string GeneratedSAS {
             get {
@@ -132,7 +129,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier UST &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .UST a été généré..
         /// </summary>
         internal static string GeneratedUST {
             get {
@@ -141,7 +138,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Le fichier XML &apos;{0}&apos; a été généré.
+        ///   Looks up a localized string similar to Le fichier .XML a été généré..
         /// </summary>
         internal static string GeneratedXML {
             get {
@@ -150,7 +147,7 @@ namespace SLIDRet.SQLBuilder.Multilingual_Ressources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Number of records written to CSV &quot;{0}&quot;.
+        ///   Looks up a localized string similar to Nombre d&apos;enregistrements écrits dans le CSV : .
         /// </summary>
         internal static string numRecords {
             get {
