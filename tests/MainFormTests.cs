@@ -49,7 +49,7 @@ namespace SLIDRet.Tests
                 {
                     if (form.GetType().Name == "MessageBoxForm")
                     {
-                        messages.Add(Convert.ToString(form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)));
+                        messages.Add(Ui.Describe(form));
                         form.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.No;
                         form.Close();
                     }

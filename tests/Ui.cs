@@ -83,7 +83,7 @@ namespace SLIDRet.Tests
             timer.Start();
         }
 
-        private static string Describe(Form box)
+        public static string Describe(Form box)
         {
             FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             return text != null ? Convert.ToString(text.GetValue(box)) : box.Text;
