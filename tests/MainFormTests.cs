@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using SLIDRet.Data;
@@ -197,10 +198,12 @@ namespace SLIDRet.Tests
                 CheckedListBox variables = Ui.Get<CheckedListBox>(navigation, "clsbVariableDescr");
                 variables.SelectedIndex = 0;
                 variables.SetItemChecked(0, true);
-                // the toolbar search by short name
-                Ui.Get<ToolStripTextBox>(main, "tsSearchText").Text = "totinc";
+                // the toolbar search by short name, started with the Enter key in the box
+                ToolStripTextBox searchText = Ui.Get<ToolStripTextBox>(main, "tsSearchText");
+                Assert.True(searchText.Width > 0);
+                searchText.Text = "totinc";
                 Ui.Get<ToolStripMenuItem>(main, "tsmiShortName").Checked = true;
-                Ui.Get<ToolStripButton>(main, "tsbSearch").PerformClick();
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(searchText.TextBox, new object[] { new KeyPressEventArgs('\r') });
                 variables.SelectedIndex = 0;
                 variables.SetItemChecked(0, true);
 

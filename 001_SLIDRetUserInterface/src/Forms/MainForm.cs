@@ -42,6 +42,8 @@ namespace SLIDRet.UserInterface.Forms
         public MainForm()
         {
             InitializeComponent();
+            // Mono lays out a ToolStripTextBox by its text: the empty search box would get no width
+            tsSearchText.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             syncUILanguage();
             
         }
