@@ -70,6 +70,15 @@ namespace SLIDRet.Tests
             Assert.Contains("SAS Log:", log);
             Assert.Contains(log, line => line.Contains("infile"));
             Assert.Contains("FROM slid_cs_person LEFT JOIN", File.ReadAllText(query.getPathFilename() + ".sql"));
+
+            // families: each row's year, read from the families' analysis table, fills the statistics
+            Query families = NewQuery(Query.CROSSSECTIONAL, 2, "famwt", new[] { "2006" });
+            AddVariables(families, "famsize", "famtype");
+            families.generateCSV = families.generateUnivariate = true;
+            Sample.Run(dmms, families, SqlServerStandInTests.Server);
+            ust = File.ReadAllText(families.getPathFilename() + ".UST");
+            Assert.Contains("Reference year 2006   Character(1)   Weight field = FAMWT", ust);
+            Assert.Contains("Variable: FAMSIZE - Family size", ust);
         }
     
 

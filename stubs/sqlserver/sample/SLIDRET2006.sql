@@ -150,7 +150,7 @@ INSERT INTO slid_cs_family VALUES (12, 2006, 412);
 INSERT INTO slid_cs_family VALUES (13, 2005, 413);
 INSERT INTO slid_cs_family VALUES (13, 2006, 413);
 
-CREATE TABLE family (familyid INT, refyear INT, famsize INT, famtype VARCHAR(1));
+CREATE TABLE family (familyid INT, year INT, famsize INT, famtype VARCHAR(1));
 INSERT INTO family VALUES (11, 2005, 3, '1');
 INSERT INTO family VALUES (11, 2006, 3, '1');
 INSERT INTO family VALUES (12, 2005, 2, '2');
