@@ -102,7 +102,7 @@ namespace SLIDRet.UserInterface.Multilingual_Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Let the central folder manage my data sources.
+        ///   Looks up a localized string similar to Manage my data sources myself.
         /// </summary>
         internal static string ckbManageConn {
             get {
