@@ -214,10 +214,16 @@ namespace SLIDRet.Tests
                 Run run = Ui.Get<Run>(main, "run");
                 Ui.Get<ComboBox>(run, "cbWeight").SelectedItem = "cswt";
                 Ui.Get<CheckBox>(run, "ckbDataFile").Checked = true;
+                // offered where SAS is registered, as the SAS stand-in's install step does
+                CheckBox sas = Ui.Get<CheckBox>(run, "ckbSasDataset");
+                Assert.True(sas.Enabled);
+                sas.Checked = true;
                 query.saveQuery(Path.Combine(Settings.Default.queriesFolder, "q1.qry"));
                 Ui.Get<Button>(run, "btnRun").PerformClick();
                 Wait(() => Ui.Get<Button>(run, "btnRun").Enabled);
-                Assert.Contains("The file q1.CSV was generated.", Ui.Get<RichTextBox>(run, "txtOutput").Text);
+                string output = Ui.Get<RichTextBox>(run, "txtOutput").Text;
+                Assert.Contains("The file q1.CSV was generated.", output);
+                Assert.Contains("SAS Log:", output);
 
                 tabs.SelectedTab = Ui.Get<TabPage>(main, "tpViewData");
                 DataGridView grid = Ui.Get<DataGridView>(Ui.Get<DataViewer>(main, "dataViewer"), "dgvDataView");
