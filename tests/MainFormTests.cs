@@ -155,6 +155,15 @@ namespace SLIDRet.Tests
                     Ui.Get<RadioButton>(options, "rbEnglish").Checked = true;
                     Assert.StartsWith("Step 3", Ui.Get<TabPage>(main, "tpRequiredInfo").Text);
                 }
+
+                // a list that cannot be read is reported and kept as it is
+                File.WriteAllText(local + "/conn.xml", "<ConnectionManager");
+                using (Option options = new Option(ref language, 1))
+                {
+                    options.Show();
+                    Application.DoEvents();
+                }
+                Assert.Equal("<ConnectionManager", File.ReadAllText(local + "/conn.xml"));
             });
         }
 
@@ -171,6 +180,21 @@ namespace SLIDRet.Tests
                 Assert.NotNull(dmms.SLIDRetVariables.FindByVariableName("totinc"));
                 Assert.True(Ui.Get<TabControl>(main, "tabControl").Enabled);
                 Assert.Equal("tpRequiredInfo", Ui.Get<TabControl>(main, "tabControl").SelectedTab.Name);
+
+                // another source, with a changed query: cancelling the save prompt keeps the loaded one
+                ToolStripComboBox sources = Ui.Get<ToolStripComboBox>(main, "tscbServer");
+                Ui.Get<Query>(main, "currentQuery").addYear("2006");
+                Ui.Get<ConnectionManager>(main, "connManager").Connections.AddConnectionsRow("Gone", Path.Combine(Sample.TempFolder(), "DMMS2006.dmms"), false, "", "", 2006);
+                sources.Items.Add("Gone");
+                answers.Enqueue(DialogResult.Cancel);
+                sources.SelectedItem = "Gone";
+                Assert.Equal("SLID sample 2006", sources.SelectedItem);
+                Assert.Same(dmms, Ui.Get<DMMS>(main, "dmms"));
+                // its DMMS file is missing: nothing is left to build a query on
+                sources.SelectedItem = "Gone";
+                Assert.Null(Ui.Get<DMMS>(main, "dmms"));
+                Assert.False(Ui.Get<TabControl>(main, "tabControl").Enabled);
+                Assert.NotEqual("", Ui.Get<ErrorProvider>(main, "errorProvider").GetError(sources.Control));
             });
         }
 
@@ -196,6 +220,9 @@ namespace SLIDRet.Tests
                 TreeView themes = Ui.Get<TreeView>(navigation, "treeThemes");
                 themes.SelectedNode = themes.Nodes[0].Nodes.Find("01100", true)[0];
                 CheckedListBox variables = Ui.Get<CheckedListBox>(navigation, "clsbVariableDescr");
+                // the Return key with no variable selected does nothing
+                variables.SelectedIndex = -1;
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(variables, new object[] { new KeyEventArgs(Keys.Return) });
                 variables.SelectedIndex = 0;
                 variables.SetItemChecked(0, true);
                 // the toolbar search by short name, started with the Enter key in the box
@@ -224,6 +251,13 @@ namespace SLIDRet.Tests
                 string output = Ui.Get<RichTextBox>(run, "txtOutput").Text;
                 Assert.Contains("The file q1.CSV was generated.", output);
                 Assert.Contains("SAS Log:", output);
+                // the current source is gone from the list: the run is aborted and can be tried again
+                string source = Settings.Default.currentConnectionName;
+                Settings.Default.currentConnectionName = "";
+                Ui.Get<Button>(run, "btnRun").PerformClick();
+                Assert.Contains("Process aborted.", Ui.Get<RichTextBox>(run, "txtOutput").Text);
+                Assert.True(Ui.Get<Button>(run, "btnRun").Enabled);
+                Settings.Default.currentConnectionName = source;
 
                 tabs.SelectedTab = Ui.Get<TabPage>(main, "tpViewData");
                 DataGridView grid = Ui.Get<DataGridView>(Ui.Get<DataViewer>(main, "dataViewer"), "dgvDataView");

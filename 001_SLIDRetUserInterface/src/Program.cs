@@ -38,6 +38,7 @@ namespace SLIDRet.UserInterface
             }
 
             string fileName = Properties.Settings.Default.queriesFolder + logName;
+            StreamWriter log = null;
 
             try
             {
@@ -53,7 +54,7 @@ namespace SLIDRet.UserInterface
                 // FileMode.Append creates the file if it is missing and otherwise writes at the
                 // end, so entries from earlier runs are kept.
                 FileStream logF = new FileStream(fileName, FileMode.Append, FileAccess.Write);
-                 StreamWriter log = new StreamWriter(logF);
+                 log = new StreamWriter(logF);
                 //cout devient une sortie fichier
                 // Ceci dans le but d'éviter l'affichage de l'erreur sur l'invite de commande
                 log.AutoFlush = true;
@@ -73,9 +74,12 @@ namespace SLIDRet.UserInterface
             catch(Exception e)
             {
                 // If the failure happened before SetOut, this line goes to the normal console and
-                // is not written to the log.
+                // is not written to the log. Once the log is open, the error is the program's own.
                 Console.WriteLine(UsefullMethods.getFormattedOutput(e.ToString()));
-                System.Windows.Forms.MessageBox.Show("The log cannot be opened. (" + fileName + ")  \nThe log is usually located in the default query folder. \n\nException :  " + e.Message,"Error");
+                if (log == null)
+                    System.Windows.Forms.MessageBox.Show("The log cannot be opened. (" + fileName + ")  \nThe log is usually located in the default query folder. \n\nException :  " + e.Message,"Error");
+                else
+                    System.Windows.Forms.MessageBox.Show(e.Message, "Error");
             }
 
 

@@ -544,6 +544,7 @@ namespace SLIDRet.UserInterface.Forms
             // list is reloaded after it closes, to pick up any edits.
             Option o = new Option(ref f, tabPageNumber);
             o.ShowDialog();
+            o.Dispose();
             loadConnManager();
         }
         //___MENU/TOOLBAR EVENT HANDLERS_______________________________
@@ -682,7 +683,7 @@ namespace SLIDRet.UserInterface.Forms
         private void tscbServer_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Selecting the same name again does nothing. When the user cancels the save prompt,
-            // oldConnName keeps its old value, but the combo box still shows the new item.
+            // the combo box goes back to the source still loaded.
             if (!oldConnName.Equals(tscbServer.SelectedItem.ToString()))
             {
                 if (this.saveQueryRequest())
@@ -698,13 +699,24 @@ namespace SLIDRet.UserInterface.Forms
                     // The last year is updated before initDMMS, so the new query is built against
                     // this source's year.
                     YearMethods.updateLastYear(row.LastYear);
-                    this.initDMMS();
+                    bool loaded = this.initDMMS();
                     this.newQuery();
-                    showTab(tpRequiredInfo);
                     this.Cursor = Cursors.Default;
-                    // Clears the "no connection" error once a source has loaded.
-                    errorProvider.SetError(tscbServer.Control, "");
+                    if (loaded)
+                    {
+                        showTab(tpRequiredInfo);
+                        // Clears the "no connection" error once a source has loaded.
+                        errorProvider.SetError(tscbServer.Control, "");
+                    }
+                    else
+                    {
+                        // A DMMS that is missing or unreadable leaves nothing to build a query on.
+                        disableControls();
+                        errorProvider.SetError(tscbServer.Control, Settings.Default.isEnglish ? MainFormE.dmmsException1 : MainFormF.dmmsException1);
+                    }
                 }
+                else
+                    tscbServer.SelectedItem = oldConnName;
             }
         }
 

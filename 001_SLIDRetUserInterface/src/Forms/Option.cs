@@ -100,16 +100,16 @@ namespace SLIDRet.UserInterface.Forms
             string appDataPath = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) +
                                  Settings.Default.connectionManagerPath;
 
-            // Stays false when the file is missing or ReadXml throws; either case falls through to
-            // recreating the file below.
+            // Stays false when the file is missing or ReadXml throws; only a missing file is
+            // created below.
             bool managerLoaded = false;
 
             if (System.IO.File.Exists(appDataPath))
             {
                 try
                 {
-                    // A read failure is only written to the console; the dialog still opens and
-                    // the file is then overwritten with the empty dataset.
+                    // A read failure is shown to the user; the dialog still opens and the file is
+                    // left as it is.
                     manager.ReadXml(appDataPath);
                     
                     // Bind to UI
@@ -118,11 +118,15 @@ namespace SLIDRet.UserInterface.Forms
                     // Assert the file is loaded
                     managerLoaded = true;
                 }
-                catch (Exception) { Console.WriteLine("Error loading conn.xml in options"); }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("Error loading conn.xml in options");
+                    MessageBox.Show(ex.Message, Settings.Default.isEnglish ? GeneralE.HeaderError : GeneralF.HeaderError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             
             // If the file or directory does not exist
-            if (!managerLoaded)
+            if (!managerLoaded && !System.IO.File.Exists(appDataPath))
             {
                 // getPath is applied to the connection manager path so that only its folder part
                 // is created before the file is written.

@@ -81,6 +81,8 @@ namespace SLIDRet.UserInterface.UserControls
 
         private void writeschema()
         {
+            StreamWriter w = null;
+            StreamReader reader = null;
             try
             {
                 /* We need to write a schema.ini file that will describe the csv we want to
@@ -90,7 +92,7 @@ namespace SLIDRet.UserInterface.UserControls
                 // FileMode.Create overwrites any Schema.ini already in the folder, so only the
                 // current file is described.
                 FileStream f = new FileStream(a_sFile, FileMode.Create, FileAccess.Write);
-                StreamWriter w = new StreamWriter(f);
+                w = new StreamWriter(f);
 
                 // We can use the filename as the section name
                 w.WriteLine("[" + UDSPath.getFileName(cPath) + "]");
@@ -103,7 +105,7 @@ namespace SLIDRet.UserInterface.UserControls
 
                 // We want to open the file and work out where the column breaks are
                 FileStream source = new FileStream(cPath, FileMode.Open, FileAccess.Read);
-                StreamReader reader = new StreamReader(source);
+                reader = new StreamReader(source);
                 String line = reader.ReadLine();
                 // Column names come from the header line split on plain commas, in file order.
                 String[] col = line.Split(',');
@@ -126,6 +128,14 @@ namespace SLIDRet.UserInterface.UserControls
                 // Failures are only logged. The fill still runs, and the driver then reads the CSV
                 // without this schema.
                 Console.WriteLine(UsefullMethods.getFormattedOutput(e.ToString()));
+            }
+            finally
+            {
+                // Both files are released even when reading the header failed.
+                if (reader != null)
+                    reader.Close();
+                if (w != null)
+                    w.Close();
             }
 
         }
@@ -194,8 +204,9 @@ namespace SLIDRet.UserInterface.UserControls
             }
             catch (Exception e)
             {
-                // Errors are only logged. The grid keeps whatever it showed before.
+                // Errors are logged and shown to the user.
                 Console.WriteLine(UsefullMethods.getFormattedOutput(e.ToString()));
+                MessageBox.Show(e.Message, Properties.Settings.Default.isEnglish ? GeneralE.HeaderError : GeneralF.HeaderError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -240,9 +240,12 @@ namespace SLIDRet.UserInterface.UserControls
                 }
                 catch (Exception ex)
                 {
-                    // Any failure in saving or starting the run is only written to the console,
-                    // and the run is not started.
+                    // A failure in saving or starting the run is shown in the log with the abort
+                    // line, and the control is ready for another run.
                     Console.WriteLine(UsefullMethods.getFormattedOutput(ex.ToString()));
+                    this.Cursor = Cursors.Default;
+                    btnRun.Enabled = true;
+                    txtOutput.AppendText(ex.Message + '\n' + (Properties.Settings.Default.isEnglish ? ValidationE.Abortded : ValidationF.Abortded) + '\n');
                 }
             }
         }
@@ -382,9 +385,14 @@ namespace SLIDRet.UserInterface.UserControls
             //Cleanup memory
             MemoryManagement.FlushMemory();
 
-            // A non-null result is the SAS object manager server definition. It is kept in a field
-            // so it outlives this run.
-            if (e.Result != null)
+            // A worker that failed has no result; its error is shown in the log. A non-null result
+            // is the SAS object manager server definition. It is kept in a field so it outlives
+            // this run.
+            if (e.Error != null)
+            {
+                txtOutput.AppendText(e.Error.Message + '\n');
+            }
+            else if (e.Result != null)
             {
                 // Save the SAS object manager object and continue the instance to improve performance
                 sasoman = (SASObjectManager.ServerDefClass)e.Result; 

@@ -218,6 +218,7 @@ namespace SLIDRet.UserInterface.UserControls
             this.clsbVariableDescr.ThreeDCheckBoxes = true;
             this.clsbVariableDescr.SelectedIndexChanged += new System.EventHandler(this.clsbVariableDescr_SelectedIndexChanged);
             this.clsbVariableDescr.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.clsbVariableDescr_ItemCheck);
+            this.clsbVariableDescr.KeyUp += new System.Windows.Forms.KeyEventHandler(this.clsbVariableDescr_KeyUp);
             // 
             // lblVariableList
             // 

@@ -69,7 +69,7 @@ namespace SLIDRet.UserInterface.UserControls
                 lblVariableList.Text = treeThemes.SelectedNode.Text;
                 // The existing tree is reused only if its root was built for the same unit of
                 // analysis; otherwise it is rebuilt.
-                if (treeThemes.TopNode.Name == currentQuery.analysisUnit.ToString())
+                if (treeThemes.Nodes[0].Name == currentQuery.analysisUnit.ToString())
                 {
                     populateNavVariables(DmmsMethods.getNavVarsTheme(treeThemes.SelectedNode.Name, dmms, currentQuery.analysisUnit, currentQuery.analysisType));
                 }
@@ -406,10 +406,10 @@ namespace SLIDRet.UserInterface.UserControls
 
         private void clsbVariableDescr_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && clsbVariableDescr.SelectedIndex >= 0)
             {
-                // Return toggles the selected item. This goes through ItemCheck, so the query is
-                // updated and any prompts are shown.
+                // Return toggles the selected item, if there is one. This goes through ItemCheck,
+                // so the query is updated and any prompts are shown.
                 CheckState state = clsbVariableDescr.GetItemCheckState(clsbVariableDescr.SelectedIndex);
                 if (state == CheckState.Checked)
                 {
