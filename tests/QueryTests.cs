@@ -15,7 +15,6 @@ namespace SLIDRet.Tests
         public void SavedQueryLoadsBackWhole()
         {
             Query query = new Query();
-            query.savingQuery += delegate { };
             query.analysisType = Query.LONGITUDINAL;
             query.analysisUnit = 1;
             query.panel = "Panel 4";
@@ -30,7 +29,8 @@ namespace SLIDRet.Tests
             query.generateSAS = true;
             query.outputLanguage = false;
             string path = Path.Combine(Sample.TempFolder(), "q.qry");
-            query.saveQuery(path);
+            // saved with no one listening to savingQuery
+            Assert.True(query.saveQuery(path));
 
             Query loaded = new Query(path, dmms);
             Assert.False(loaded.isDataNull());
@@ -47,6 +47,8 @@ namespace SLIDRet.Tests
             Assert.False(loaded.generateXML || loaded.generateDictionnary || loaded.generateUnivariate || loaded.generateLay);
             Assert.False(loaded.outputLanguage);
             Assert.True(loaded.renameYearColumn);
+            loaded.removeRestriction(0);
+            Assert.False(loaded.saved);
 
             string notAQuery = Path.Combine(Sample.TempFolder(), "other.qry");
             File.WriteAllText(notAQuery, "<QueryData/>");
@@ -102,6 +104,11 @@ namespace SLIDRet.Tests
             query.switchSortOrder("age -- Ascending");
             Assert.Equal("age -- Descending", query.order[1].Display);
             Assert.Equal(Query.sortDescending, query.order[1].SortOrder);
+
+            // without a year: once per variable
+            Query noYear = new Query();
+            Assert.True(noYear.addOrder("age", Query.sortAscending));
+            Assert.False(noYear.addOrder("age", Query.sortDescending));
         }
 
         [Fact]

@@ -100,6 +100,8 @@ namespace SLIDRet.Data
             catch (Exception e)
             {
                 Console.WriteLine(UsefullMethods.getFormattedOutput(e.Message));
+                // A query that could not be read back whole is not loaded.
+                this.data = null;
             }
         }
 
@@ -781,11 +783,11 @@ namespace SLIDRet.Data
             // _saved unchanged.
             EncryptXML.WriteEncryptedXML(this.data, path);
             this._saved = true;
-            // Raises savingQuery after the file is written. If no handler is subscribed, handler
-            // is null and the call throws even though the file was already saved.
+            // Raises savingQuery after the file is written, when a handler is subscribed.
             CustomDelegates.SaveHandler handler = savingQuery;
             SaveEventArgs ev = new SaveEventArgs(UsefullMethods.getFileName(path));
-            handler(this, ev);
+            if (handler != null)
+                handler(this, ev);
             return true;
         }
 
@@ -877,9 +879,9 @@ namespace SLIDRet.Data
         /// <returns></returns>
         public Boolean removeRestriction(Int32 index)
         {
-            // Removing a restriction does not mark the query unsaved. An index out of range
-            // throws.
+            // Removing a restriction marks the query unsaved. An index out of range throws.
             this.data.Restrictions.Rows.RemoveAt(index);
+            this._saved = false;
             return true;
         }
 
@@ -956,9 +958,9 @@ namespace SLIDRet.Data
         /// <returns></returns>
         public Boolean addOrder(String variableName, String sortOrder)
         {
-            // This overload checks the key by name alone and gives the row an empty year. The year
+            // This overload gives the row an empty year and checks the key with it. The year
             // overload checks duplicates with the variable and year together.
-            if (!this.data.OrderBy.Rows.Contains(variableName))
+            if (!this.data.OrderBy.Rows.Contains(new object[] { variableName, "" }))
             {
                 if (this.orderSpaceAvailable())
                 {
@@ -1174,7 +1176,7 @@ namespace SLIDRet.Data
             }
             // A year the current panel or analysis type no longer allows stays in the table but
             // marks the query as changed. Int32.Parse throws on a year that is not numeric, and
-            // the loading constructor catches that and only writes it to the console.
+            // the loading constructor then leaves the query unloaded.
             foreach (Datasets.QueryData.YearsRow row in this.years.Rows)
             {
                 if (!allowedYears.Contains(Int32.Parse(row.Year)))
