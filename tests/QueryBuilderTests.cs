@@ -69,6 +69,8 @@ namespace SLIDRet.Tests
             Assert.Contains("Reference year 2006   Character(1)   Weight field = CSWT", ust);
             Assert.Contains("SAS Log:", log);
             Assert.Contains(log, line => line.Contains("infile"));
+            // every CSV column has its place in the INPUT statement, those not in the DMMS too
+            Assert.Contains("\tinput personid", log);
             Assert.Contains("FROM slid_cs_person LEFT JOIN", File.ReadAllText(query.getPathFilename() + ".sql"));
 
             // families: each row's year, read from the families' analysis table, fills the statistics
@@ -96,6 +98,14 @@ namespace SLIDRet.Tests
             // sex is in an entity that is not longitudinal: one column; the others, one per year
             Assert.Equal("personid,lgwt_2005,lgwt_2006,sex,totinc_2005,totinc_2006", csv[0]);
             Assert.Equal(new[] { "101,201.00,201.00,1,23502.50,24003.00", "102,202.00,202.00,2,99999999,25003.00", "103,203.00,203.00,1,25502.50,26003.00" }, csv.Skip(1));
+
+            // one year: the first person's only row has data too
+            Query oneYear = NewQuery(Query.LONGITUDINAL, 1, "lgwt", new[] { "2006" });
+            oneYear.panel = "Panel 4";
+            AddVariables(oneYear, "sex");
+            oneYear.generateCSV = true;
+            Sample.Run(dmms, oneYear, SqlServerStandInTests.Server);
+            Assert.Equal(new[] { "101", "102", "103" }, Lines(oneYear, ".CSV").Skip(1).Select(line => line.Split(',')[0]));
         }
 
         [Fact]

@@ -25,6 +25,9 @@ namespace SLIDRet.SQLBuilder
             string CSVFile = query.getPathFilename() + ".CSV";
 
             SqlDataReader myDataReader = null;
+            FileStream csvFileStream = null;
+            StreamWriter csvStreamWriter = null;
+            SqlConnection conn = null;
             
             // Write csv to temp
             try
@@ -33,8 +36,8 @@ namespace SLIDRet.SQLBuilder
                 UsefullMethods.eraseFileIfExists(CSVFile, query.outputLanguage);
 
                 // Start streaming
-                FileStream csvFileStream = new FileStream(CSVFile, FileMode.Create, FileAccess.Write);
-                StreamWriter csvStreamWriter = new StreamWriter(csvFileStream);
+                csvFileStream = new FileStream(CSVFile, FileMode.Create, FileAccess.Write);
+                csvStreamWriter = new StreamWriter(csvFileStream);
                 // The header is written before the query runs, so the CSV gets its header line
                 // even if the reader later fails.
                 List<string> columns = generateHeader(query,NbrQueryResultTblKeys,columnsList,ref csvStreamWriter, lgCheckField);
@@ -43,7 +46,7 @@ namespace SLIDRet.SQLBuilder
                 csWeightSum = 0;
 
                 // Open the connection and execute the reader
-                SqlConnection conn = new SqlConnection(connString);
+                conn = new SqlConnection(connString);
 
                 conn.Open();
 
@@ -57,7 +60,7 @@ namespace SLIDRet.SQLBuilder
                 DateTime tmpEnd = DateTime.Now;
                 // Measures only the time until ExecuteReader returns, which is when the first
                 // results are available, not the time to stream every row.
-                TimeSpan span = tmpEnd.TimeOfDay - tmpStart.TimeOfDay;
+                TimeSpan span = tmpEnd - tmpStart;
 
                 Console.WriteLine(UsefullMethods.getFormattedOutput("Done cmd.ExecuteReader() in " + span.Hours + "h" + span.Minutes + "m" + span.Seconds + "s"));
 
@@ -92,6 +95,18 @@ namespace SLIDRet.SQLBuilder
                  csWeightSum = 0;
                  ustInfo = null;
                  ustVars = null;
+            }
+            finally
+            {
+                // The reader, connection and file are released after a failure as well.
+                if (myDataReader != null)
+                    myDataReader.Close();
+                if (conn != null)
+                    conn.Close();
+                if (csvStreamWriter != null)
+                    csvStreamWriter.Close();
+                if (csvFileStream != null)
+                    csvFileStream.Close();
             }
 
             return CSVFile;
@@ -287,7 +302,8 @@ namespace SLIDRet.SQLBuilder
                     keysBefore[i - 1] = Convert.ToString(recordLine[i]);
                 }
 
-                bool prevRecHasData = false;
+                // The first row is checked for data as every later row is.
+                bool prevRecHasData = (lgCheckField == "" || myDataReader[lgCheckField].ToString() != "");
                 bool isFound;
                 while (myDataReader.Read())
                 {
@@ -349,7 +365,8 @@ namespace SLIDRet.SQLBuilder
 
         /// <summary>
         /// Copies every column except checkFieldIndex into a string array, so the later column
-        /// positions shift left past the check column.
+        /// positions shift left past the check column. An index of 0 means there is no check
+        /// column, and every column is copied.
         /// </summary>
         private static object[] getLine(int checkFieldIndex, ref SqlDataReader myDataReader)
         {
@@ -365,7 +382,7 @@ namespace SLIDRet.SQLBuilder
             }
             for (int i = 0; i < myDataReader.FieldCount; i++)
             { 
-                if (i != checkFieldIndex)
+                if (i != checkFieldIndex || checkFieldIndex == 0)
                 {
                     line[startPosition] = Convert.ToString(myDataReader.GetValue(i));
                     startPosition++;

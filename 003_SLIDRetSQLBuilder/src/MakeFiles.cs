@@ -67,14 +67,15 @@ namespace SLIDRet.SQLBuilder
                 {
                     if (isEnglish)
                     {
-                        // Trailing zeros are stripped from the length before the SAS type is
-                        // built; for example a length of 10 becomes "1". Fields are padded to 6,
-                        // 18 and 10 characters and the label to 61.
-                        text = "@ " + currentPosition.ToString().PadRight(6, ' ') + columnsList[i].PadRight(18, ' ') + MakeSAS.convertSQLTypeToSAS(varInfo.type, Regex.Replace(varInfo.length.ToString(), "0+$", "")).PadRight(10, ' ') + "/* " + varInfo.longEnglish.PadRight(61, ' ') + " */";
+                        // Trailing zeros after the decimal separator are stripped from the length
+                        // before the SAS type is built; for example 8.20 becomes "8.2" and 10
+                        // stays "10". Fields are padded to 6, 18 and 10 characters and the label
+                        // to 61.
+                        text = "@ " + currentPosition.ToString().PadRight(6, ' ') + columnsList[i].PadRight(18, ' ') + MakeSAS.convertSQLTypeToSAS(varInfo.type, Regex.Replace(varInfo.length.ToString(), @"(?<=[.,]\d*)0+$", "")).PadRight(10, ' ') + "/* " + varInfo.longEnglish.PadRight(61, ' ') + " */";
                     }
                     else
                     {
-                        text = "@ " + currentPosition.ToString().PadRight(6, ' ') + columnsList[i].PadRight(18, ' ') + MakeSAS.convertSQLTypeToSAS(varInfo.type, Regex.Replace(varInfo.length.ToString(), "0+$", "")).PadRight(10, ' ') + "/* " + varInfo.longFrench.PadRight(61, ' ') + " */";
+                        text = "@ " + currentPosition.ToString().PadRight(6, ' ') + columnsList[i].PadRight(18, ' ') + MakeSAS.convertSQLTypeToSAS(varInfo.type, Regex.Replace(varInfo.length.ToString(), @"(?<=[.,]\d*)0+$", "")).PadRight(10, ' ') + "/* " + varInfo.longFrench.PadRight(61, ' ') + " */";
                     }
                     myStream.WriteLine(text);
                     // Each column starts right after the previous one: starting at 1, a length of
@@ -200,12 +201,12 @@ namespace SLIDRet.SQLBuilder
                     if (isEnglish)
                     {
                         // Each name is indented six spaces; a double quote inside a description is
-                        // not escaped and would end the label early.
-                        text = (columnsList[i].PadLeft(columnsList[i].Length + 6, ' ') + " = \"" + varInfo.longEnglish + "\"");
+                        // doubled, as a SAS string needs.
+                        text = (columnsList[i].PadLeft(columnsList[i].Length + 6, ' ') + " = \"" + varInfo.longEnglish.Replace("\"", "\"\"") + "\"");
                     }
                     else
                     {
-                        text = (columnsList[i].PadLeft(columnsList[i].Length + 6, ' ') + " = \"" + varInfo.longFrench + "\"");
+                        text = (columnsList[i].PadLeft(columnsList[i].Length + 6, ' ') + " = \"" + varInfo.longFrench.Replace("\"", "\"\"") + "\"");
                     }
                     myStream.WriteLine(text);
                     currentPosition += (int)varInfo.length;

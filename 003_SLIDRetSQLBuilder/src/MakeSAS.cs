@@ -71,17 +71,20 @@ namespace SLIDRet.SQLBuilder
                 {
                     string vLength = (vinfo.length + "").Replace(',', '.');
                     // Takes the length with a decimal comma turned into a point, then drops
-                    // trailing zeros, so "8,20" gives "8.2" and "10" gives "1".
-                    vLength = Regex.Replace((vinfo.length + "").Replace(',', '.'), "0+$", "");
+                    // trailing zeros after the point, so "8,20" gives "8.2" and "10" stays "10".
+                    vLength = Regex.Replace((vinfo.length + "").Replace(',', '.'), @"(?<=\.\d*)0+$", "");
 
-                    // A column missing from the metadata gets no informat, format or input entry,
-                    // so the data step does not read it.
+                    // A column missing from the metadata gets no informat or format; it is read
+                    // as a number, so every later column keeps its field of the CSV.
                     informatList = informatList + "informat " + columnsList[i] + " " + convertSQLTypeToSAS(vinfo.type, vLength) + "; \n";
                     formatList = formatList + "format " + columnsList[i] + " " + convertSQLTypeToSAS(vinfo.type, vLength) + "; \n";
                     inputList = inputList + columnsList[i] + " " + getSASCharPrefix(vinfo.type) + " \n";
                 }
                 else
+                {
                     Console.WriteLine("An error has occured, Variable :" + columnHeader[0] + " is not in the DMMS");
+                    inputList = inputList + columnsList[i] + " \n";
+                }
             }
             // Closes the single INPUT statement that lists every column in CSV order.
             inputList += "; ";
@@ -96,9 +99,8 @@ namespace SLIDRet.SQLBuilder
                             "infile '" + csvPath.Replace("'", "''") + "'  delimiter=',' MISSOVER DSD lrecl=32767 firstobs=2; \n" +
                             informatList + formatList + inputList + "run; ";
 
-            // The submit is asynchronous, so the log is drained in the loop below rather than read
-            // once after a blocking call.
-            sas.LanguageService.Async = true;
+            // The submit blocks until the step has run, so the loop below drains a complete log.
+            sas.LanguageService.Async = false;
             sas.LanguageService.SuspendOnError = true;
             sas.LanguageService.Submit(sascode);
             Console.WriteLine(UsefullMethods.getFormattedOutput("Writing sas query"));

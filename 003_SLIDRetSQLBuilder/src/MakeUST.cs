@@ -156,14 +156,14 @@ namespace SLIDRet.SQLBuilder
             VariableInfo tmp = new VariableInfo();
             tmp = DmmsMethods.getVariableInfo(var.Replace("personid99", "personid"), dmms, false);
 
-            string tmpType;
+            string tmpType = "";
             // Date variables show the caller's date pattern. Other types show their length
             // truncated to its integer part, so a length of 8.2 is shown as "(8)".
             if (type == "Date")
             {
                 tmpType = dateType;
             }
-            else
+            else if ((object)tmp != null)
             {
                 
                 tmpType = tmp.type + "(" + Decimal.Floor(tmp.length) + ")";

@@ -197,9 +197,8 @@ namespace SLIDRet.SQLBuilder
                 }
 
                 DateTime timeEnd = System.DateTime.Now;
-                // Only the time of day is subtracted, so a run that passes midnight gives a
-                // negative span.
-                TimeSpan afterDifference = timeEnd.TimeOfDay - mainTimeStart.TimeOfDay;
+                // The whole dates are subtracted, so a run that passes midnight is timed right.
+                TimeSpan afterDifference = timeEnd - mainTimeStart;
                 ReportProgress(95, afterDifference.Hours + "h" + afterDifference.Minutes + "m" + afterDifference.Seconds + "s" + "\n");
                 
                 if (isEnglish)
