@@ -81,11 +81,6 @@ namespace SLIDRet.SQLBuilder
                     writeLongitudinalCSV(query.years.Count, ref myDataReader, VarsCount, ref csvStreamWriter, NbrQueryResultTblKeys, lgColumnsIndex, ref noRecords, query, dmms, lgCheckField, checkFieldIndex, columns);
                 }
 
-                myDataReader.Close();
-                conn.Close();
-                csvStreamWriter.Close();
-                csvFileStream.Close();
-
                 Console.WriteLine(UsefullMethods.getFormattedOutput("Ended MakeCSV"));
             }
             catch (Exception e)
@@ -98,7 +93,7 @@ namespace SLIDRet.SQLBuilder
             }
             finally
             {
-                // The reader, connection and file are released after a failure as well.
+                // The reader, connection and file are released here, after a failure as well.
                 if (myDataReader != null)
                     myDataReader.Close();
                 if (conn != null)

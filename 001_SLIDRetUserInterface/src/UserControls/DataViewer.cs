@@ -117,11 +117,6 @@ namespace SLIDRet.UserInterface.UserControls
                     w.WriteLine("Col" + i + "=" + s + " Text");
                     i++;
                 }
-
-                reader.Close();
-                source.Close();
-                w.Close();
-                f.Close();
             }
             catch (Exception e)
             {
@@ -131,7 +126,7 @@ namespace SLIDRet.UserInterface.UserControls
             }
             finally
             {
-                // Both files are released even when reading the header failed.
+                // Both files are released here, also when reading the header failed.
                 if (reader != null)
                     reader.Close();
                 if (w != null)
