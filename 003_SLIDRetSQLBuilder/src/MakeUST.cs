@@ -31,49 +31,55 @@ namespace SLIDRet.SQLBuilder
             unvFS = new FileStream(Filename, FileMode.Create, FileAccess.Write);
             unvSW = new StreamWriter(unvFS);
 
-            // ===============================================================
-            // Write Doc Header            
-            // ===============================================================
-
-            string sepLine = "===============================================================================================\n\n";
-
-            unvSW.Write(docHeader(query, dmms, noRecords, csWeightSum, isEnglish) + sepLine);
-
-            // ===============================================================
-            // Write UST
-            // ===============================================================
-            
-            // Variables in Specific Year
-            foreach (UstVarInfo var in ustVars)
+            try
             {
-                // Count only grows for non-null values, so a variable that is null in every row of
-                // a year gets no block.
-                if (var.Count > 0)
+                // ===============================================================
+                // Write Doc Header            
+                // ===============================================================
+
+                string sepLine = "===============================================================================================\n\n";
+
+                unvSW.Write(docHeader(query, dmms, noRecords, csWeightSum, isEnglish) + sepLine);
+
+                // ===============================================================
+                // Write UST
+                // ===============================================================
+            
+                // Variables in Specific Year
+                foreach (UstVarInfo var in ustVars)
                 {
-                    if (isEnglish)
+                    // Count only grows for non-null values, so a variable that is null in every row of
+                    // a year gets no block.
+                    if (var.Count > 0)
                     {
-                        unvSW.Write(varHeader(var.Name, query, dmms, var.Type, isEnglish, "Date(yyyy)", var.Year));
-                    }
-                    else
-                    {
-                        unvSW.Write(varHeader(var.Name, query, dmms, var.Type, isEnglish, "Date(aaaa)", var.Year));
-                    }
-                    // Frequency lines are written in the order their UstData entries were first
-                    // created, which is the order values first appeared in the reader.
-                    foreach (UstData data in ustData)
-                    {
-                        if (data.variableName == var.Name && data.variableYear == var.Year)
+                        if (isEnglish)
                         {
-                            string tmp = data.generateStrings(var, query, dmms, isEnglish);
-                            unvSW.Write(tmp + "\n");
+                            unvSW.Write(varHeader(var.Name, query, dmms, var.Type, isEnglish, "Date(yyyy)", var.Year));
                         }
+                        else
+                        {
+                            unvSW.Write(varHeader(var.Name, query, dmms, var.Type, isEnglish, "Date(aaaa)", var.Year));
+                        }
+                        // Frequency lines are written in the order their UstData entries were first
+                        // created, which is the order values first appeared in the reader.
+                        foreach (UstData data in ustData)
+                        {
+                            if (data.variableName == var.Name && data.variableYear == var.Year)
+                            {
+                                string tmp = data.generateStrings(var, query, dmms, isEnglish);
+                                unvSW.Write(tmp + "\n");
+                            }
+                        }
+                        unvSW.Write(sepLine);
                     }
-                    unvSW.Write(sepLine);
                 }
             }
-
-            unvSW.Close();
-            unvFS.Close();
+            finally
+            {
+                // The report file is released after a failure as well.
+                unvSW.Close();
+                unvFS.Close();
+            }
 
             Console.WriteLine(UsefullMethods.getFormattedOutput("Ended generateUST"));
         }

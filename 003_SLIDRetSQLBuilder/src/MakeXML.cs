@@ -21,37 +21,45 @@ namespace SLIDRet.SQLBuilder
             UsefullMethods.eraseFileIfExists(xmlPath, isEnglish);
 
             FileStream fStream = new FileStream(xmlPath, FileMode.Create, FileAccess.Write);
-            XmlWriter writerXML;
+            XmlWriter writerXML = null;
+            StreamReader csvReader = null;
 
-            XmlWriterSettings settings = new XmlWriterSettings();
-            settings.Indent = true;
-            writerXML = XmlWriter.Create(fStream, settings);
-
-            StreamReader csvReader = new StreamReader(csvPath);
-            string newLine = "";    //The read line from one csv row
-            string[] headerValues;                  //Header values read in the first line
-            string[] values;                  //Values read in newLine
-            // An empty CSV makes ReadLine return null and Split throws.
-            newLine = csvReader.ReadLine();
-            headerValues = newLine.Split(',');
-
-            writerXML.WriteStartElement("Root");
-            while (!csvReader.EndOfStream)
+            try
             {
-                //Write the new line in the XML file
-                newLine = csvReader.ReadLine();
-                values = newLine.Split(',');
-                // Every data line is written with the header's column count, so a line with fewer
-                // fields throws IndexOutOfRangeException.
-                writeXmlRow(headerValues, values, ref writerXML);
-            }
-            writerXML.WriteEndElement();
+                XmlWriterSettings settings = new XmlWriterSettings();
+                settings.Indent = true;
+                writerXML = XmlWriter.Create(fStream, settings);
 
-            // The writer is closed before the stream so its buffered output is flushed to the
-            // file.
-            writerXML.Close();
-            fStream.Close();
-            csvReader.Close();
+                csvReader = new StreamReader(csvPath);
+                string newLine = "";    //The read line from one csv row
+                string[] headerValues;                  //Header values read in the first line
+                string[] values;                  //Values read in newLine
+                // An empty CSV makes ReadLine return null and Split throws.
+                newLine = csvReader.ReadLine();
+                headerValues = newLine.Split(',');
+
+                writerXML.WriteStartElement("Root");
+                while (!csvReader.EndOfStream)
+                {
+                    //Write the new line in the XML file
+                    newLine = csvReader.ReadLine();
+                    values = newLine.Split(',');
+                    // Every data line is written with the header's column count, so a line with fewer
+                    // fields throws IndexOutOfRangeException.
+                    writeXmlRow(headerValues, values, ref writerXML);
+                }
+                writerXML.WriteEndElement();
+            }
+            finally
+            {
+                // The writer is closed before the stream so its buffered output is flushed to the
+                // file; all three are released after a failure as well.
+                if (writerXML != null)
+                    writerXML.Close();
+                fStream.Close();
+                if (csvReader != null)
+                    csvReader.Close();
+            }
 
             Console.WriteLine(UsefullMethods.getFormattedOutput("Ended convertCsvToXML"));
         }
