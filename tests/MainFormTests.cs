@@ -156,6 +156,22 @@ namespace SLIDRet.Tests
                     Assert.StartsWith("Step 3", Ui.Get<TabPage>(main, "tpRequiredInfo").Text);
                 }
 
+                // a source whose name is being edited in the grid is still removed
+                using (Option options = new Option(ref language, 1))
+                {
+                    options.Show();
+                    Ui.Get<CheckBox>(options, "ckbManageConn").Checked = true;
+                    DataGridView sources = Ui.Get<DataGridView>(options, "dgvConnections");
+                    sources.CurrentCell = sources.Rows[0].Cells["Name"];
+                    sources.BeginEdit(true);
+                    sources.EditingControl.Text = "Renamed";
+                    sources.EndEdit();
+                    Ui.Get<Button>(options, "btnRemoveSource").PerformClick();
+                }
+                ConnectionManager left = new ConnectionManager();
+                left.ReadXml(local + "/conn.xml");
+                Assert.Empty(left.Connections);
+
                 // a list that cannot be read is reported and kept as it is
                 File.WriteAllText(local + "/conn.xml", "<ConnectionManager");
                 using (Option options = new Option(ref language, 1))

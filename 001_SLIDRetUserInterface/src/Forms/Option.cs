@@ -490,7 +490,9 @@ namespace SLIDRet.UserInterface.Forms
             {
                 
                 // The row to remove is found by the value in its Name column of the first selected
-                // cell's row, then looked up again by name in the table.
+                // cell's row, then looked up again by name in the table; a name still being edited
+                // in the grid is given up first, so the cell shows the name the table knows.
+                BindingContext[dgvConnections.DataSource].CancelCurrentEdit();
                 string tableName = dgvConnections.Rows[dgvConnections.SelectedCells[0].RowIndex]
                     .Cells[manager.Connections.NameColumn.ColumnName].Value.ToString();
 
