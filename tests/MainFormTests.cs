@@ -109,7 +109,7 @@ namespace SLIDRet.Tests
         {
             WithMainForm(main =>
             {
-                CustomDelegates.LanguageChanging language = Ui.Get<CustomDelegates.LanguageChanging>(main, "f");
+                CustomDelegates.LanguageChanging language = Ui.Get<CustomDelegates.LanguageChanging>(main, "languageChanging");
                 using (Option options = new Option(ref language, 1))
                 {
                     options.Show();

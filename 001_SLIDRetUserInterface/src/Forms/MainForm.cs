@@ -22,20 +22,20 @@ namespace SLIDRet.UserInterface.Forms
         private ConnectionManager connManager;
         private string oldConnName = "";
         //___DELEGATES___________________________________________
-        private CustomDelegates.LanguageChanging f;
+        private CustomDelegates.LanguageChanging languageChanging;
         public event CustomDelegates.LanguageChanging NotifyLanguageChange
         {
             // The add and remove accessors lock on the instance, so subscribers may be added or
-            // removed from other threads. Invoking f is not covered by this lock.
+            // removed from other threads. Invoking languageChanging is not covered by this lock.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                f += value;
+                languageChanging += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                f -= value;
+                languageChanging -= value;
             }
         }
         //__CONSTRUCTOR__________________________________________
@@ -55,8 +55,9 @@ namespace SLIDRet.UserInterface.Forms
             this.Text = MainFormE.mainFormText;
 
             // The form's own handler is added to the same delegate that is passed by ref to the
-            // user controls and the options dialog. One call to f then updates every subscriber.
-            f += new CustomDelegates.LanguageChanging(MainForm_NotifyLanguageChange);
+            // user controls and the options dialog. One call to languageChanging then updates every
+            // subscriber.
+            languageChanging += new CustomDelegates.LanguageChanging(MainForm_NotifyLanguageChange);
             languageBindings();
             if (Settings.Default.showWelcome)
             {
@@ -65,7 +66,7 @@ namespace SLIDRet.UserInterface.Forms
             }
             // Fires the language change once at load, so all bound controls pick up the saved
             // language. languageBindings must run before this call, or the controls would miss it.
-            f(this, new LanguageChangingEventArgs(Settings.Default.isEnglish));
+            languageChanging(this, new LanguageChangingEventArgs(Settings.Default.isEnglish));
             // Outside a ClickOnce build, the central folder is the program's own folder. It is
             // saved before loadConnManager, which reads it.
             if (!Settings.Default.ClickOnceBuild)
@@ -78,11 +79,11 @@ namespace SLIDRet.UserInterface.Forms
         //---------
         private void languageBindings()
         {
-            requiredInfo.languageChange(ref f);
-            variableNavigation.languageChange(ref f);
-            summary.languageChange(ref f);
-            run.languageChange(ref f);
-            restriction.languageChange(ref f);
+            requiredInfo.languageChange(ref languageChanging);
+            variableNavigation.languageChange(ref languageChanging);
+            summary.languageChange(ref languageChanging);
+            run.languageChange(ref languageChanging);
+            restriction.languageChange(ref languageChanging);
         }
         //---------
         private void newQuery()
@@ -540,9 +541,9 @@ namespace SLIDRet.UserInterface.Forms
         //--------
         private void showOptions(int tabPageNumber)
         {
-            // The options dialog gets f by ref, so it can raise language changes. The connection
-            // list is reloaded after it closes, to pick up any edits.
-            Option o = new Option(ref f, tabPageNumber);
+            // The options dialog gets languageChanging by ref, so it can raise language changes. The
+            // connection list is reloaded after it closes, to pick up any edits.
+            Option o = new Option(ref languageChanging, tabPageNumber);
             o.ShowDialog();
             o.Dispose();
             loadConnManager();
@@ -628,7 +629,7 @@ namespace SLIDRet.UserInterface.Forms
         //--------
         private void tsSearchText_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar.GetHashCode().Equals(851981))
+            if (e.KeyChar == (char)Keys.Return)
             {
                 search();
             }

@@ -778,7 +778,7 @@ namespace SLIDRet.UserInterface.Forms
         /// <summary>
         /// One of the multiple delegates
         /// </summary>
-        private SLIDRet.Data.CustomDelegates.LanguageChanging c;
+        private SLIDRet.Data.CustomDelegates.LanguageChanging languageChanging;
     }
     
 }

@@ -28,26 +28,27 @@ namespace SLIDRet.UserInterface.Forms
             // Synchronized locks on the instance so concurrent add and remove calls cannot lose a
             // subscriber while the multicast delegate is being rebuilt.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { c += value; }
+            add { languageChanging += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { c -= value; }
+            remove { languageChanging -= value; }
         }
 
         /// <summary>
         /// Form constructor
         /// </summary>
-        /// <param name="n">Information passed by the delegate from parent form to child</param>
+        /// <param name="parentLanguageChanging">Information passed by the delegate from parent form to child</param>
         /// <param name="tabToShow">Specifies which tab to show when the form loads</param>
-        public Option(ref LanguageChanging n, int tabToShow)
+        public Option(ref LanguageChanging parentLanguageChanging, int tabToShow)
         {
             // The caller's delegate is copied in and this form's own handler is appended, so
-            // raising c notifies the parent's subscribers and also re-translates this form.
-            // Because n is passed by ref but c is a separate field, later subscriptions through
-            // NotifyLanguageChange only change this form's copy, not the caller's variable.
-            c = n;
+            // raising languageChanging notifies the parent's subscribers and also re-translates this
+            // form. Because parentLanguageChanging is passed by ref but languageChanging is a separate
+            // field, later subscriptions through NotifyLanguageChange only change this form's copy,
+            // not the caller's variable.
+            languageChanging = parentLanguageChanging;
             // Subscribing before InitializeComponent means a language switch raised from the radio
             // buttons always reaches syncUILanguage on this form.
-            c += Option_NotifyLanguageChange;
+            languageChanging += Option_NotifyLanguageChange;
             
             InitializeComponent();
             // Texts are set from resources right after the controls exist, so the designer
@@ -172,7 +173,7 @@ namespace SLIDRet.UserInterface.Forms
                 Settings.Default.Save();
                 // The setting is saved before raising the event, so every subscriber, including
                 // syncUILanguage here, reads the new isEnglish value.
-                c(this, new LanguageChangingEventArgs(Settings.Default.isEnglish));
+                languageChanging(this, new LanguageChangingEventArgs(Settings.Default.isEnglish));
              
             }
         }
@@ -192,7 +193,7 @@ namespace SLIDRet.UserInterface.Forms
                 Settings.Default.Save();
 
                 // Sync UI Language
-                c(this, new LanguageChangingEventArgs(Settings.Default.isEnglish));
+                languageChanging(this, new LanguageChangingEventArgs(Settings.Default.isEnglish));
             }
         }
 
@@ -354,20 +355,20 @@ namespace SLIDRet.UserInterface.Forms
                 )
             {
                 string message,
-                       message2;
+                       messageCaption;
 
                 if (Settings.Default.isEnglish)
                 {
                     message = OptionE.errorEmpty;
-                    message2 = GeneralE.HeaderError;
+                    messageCaption = GeneralE.HeaderError;
                 }
                 else
                 {
                     message = OptionF.errorEmpty;
-                    message2 = GeneralF.HeaderError;
+                    messageCaption = GeneralF.HeaderError;
                 }
 
-                MessageBox.Show(message, message2, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(message, messageCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             

@@ -85,8 +85,8 @@ namespace SLIDRet.UserInterface.Forms
             browseDir.SelectedPath = Settings.Default.queriesFolder;
             
             //Show folder dialog to allow user to select the default queries folder
-            DialogResult egg = browseDir.ShowDialog();
-            if (egg.Equals(DialogResult.OK))
+            DialogResult result = browseDir.ShowDialog();
+            if (result.Equals(DialogResult.OK))
             {
                 // Only fills the text box. The folder is saved when Continue validates it.
                 this.txtPath.Text = browseDir.SelectedPath;

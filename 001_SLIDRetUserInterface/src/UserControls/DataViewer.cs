@@ -4,8 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using UDSPath = SLIDRet.Data.UsefullMethods;
-
 using SLIDRet.Data;
 using SLIDRet.UserInterface.Multilingual_Resources;
 
@@ -30,7 +28,7 @@ namespace SLIDRet.UserInterface.UserControls
         private int lastIndex;
         private DataSet data;
         private Query currentQuery;
-        private String cPath;
+        private String csvPath;
 
         public DataViewer()
         {
@@ -41,17 +39,17 @@ namespace SLIDRet.UserInterface.UserControls
             dgvDataView.DataSource = null;
             btnNext.Enabled = false;
             btnPrevious.Enabled = false;
-            cPath = "";
+            csvPath = "";
         }
 
         public void populate(ref Query query)
         {
             Console.WriteLine(UsefullMethods.getFormattedOutput("In DataViewer.populate()"));
             currentQuery = query;
-            cPath = currentQuery.getPathFilename() + ".CSV";
+            csvPath = currentQuery.getPathFilename() + ".CSV";
 
             // If there isn't a csv created then quit
-            if (!File.Exists(cPath))
+            if (!File.Exists(csvPath))
             {
                 // Every user-visible text is picked from the English or French resource set by the
                 // isEnglish setting.
@@ -88,14 +86,14 @@ namespace SLIDRet.UserInterface.UserControls
                 /* We need to write a schema.ini file that will describe the csv we want to
                  * open.  Unfortunatly we need to do a lot of the logic ourselves.
                  */
-                String a_sFile = UDSPath.getPath(cPath) + "\\Schema.ini";
+                String schemaPath = UsefullMethods.getPath(csvPath) + "\\Schema.ini";
                 // FileMode.Create overwrites any Schema.ini already in the folder, so only the
                 // current file is described.
-                FileStream f = new FileStream(a_sFile, FileMode.Create, FileAccess.Write);
+                FileStream f = new FileStream(schemaPath, FileMode.Create, FileAccess.Write);
                 w = new StreamWriter(f);
 
                 // We can use the filename as the section name
-                w.WriteLine("[" + UDSPath.getFileName(cPath) + "]");
+                w.WriteLine("[" + UsefullMethods.getFileName(csvPath) + "]");
                 w.WriteLine("ColNameHeader=true");
                 w.WriteLine("Format=CSVDelimited");
                 // Declaring every column as Text keeps the driver from guessing types from the
@@ -104,7 +102,7 @@ namespace SLIDRet.UserInterface.UserControls
                 w.WriteLine("CharacterSet=OEM");
 
                 // We want to open the file and work out where the column breaks are
-                FileStream source = new FileStream(cPath, FileMode.Open, FileAccess.Read);
+                FileStream source = new FileStream(csvPath, FileMode.Open, FileAccess.Read);
                 reader = new StreamReader(source);
                 String line = reader.ReadLine();
                 // Column names come from the header line split on plain commas, in file order.
@@ -140,14 +138,14 @@ namespace SLIDRet.UserInterface.UserControls
             // Change the cursor to let the user know we are thinking
             this.Cursor = Cursors.WaitCursor;
             // makes a string to be used as the table name in the query
-            String cFileName = UDSPath.getFileName(cPath);
+            String cFileName = UsefullMethods.getFileName(csvPath);
 
             // open the connection to the csv file
-            OleDbConnection excelCon = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Extended Properties=\"text;HDR=Yes;FMT=Delimited\";Data Source=" + UDSPath.getPath(cPath) + ";");
+            OleDbConnection csvConnection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Extended Properties=\"text;HDR=Yes;FMT=Delimited\";Data Source=" + UsefullMethods.getPath(csvPath) + ";");
 
             try
             {
-                excelCon.Open();
+                csvConnection.Open();
 
                 // If there is date already then clear it, otherwise program will crash
                 if (data.Tables.Count > 0)
@@ -159,7 +157,7 @@ namespace SLIDRet.UserInterface.UserControls
 
                 // set up the select query to be sent to the DB
                 String sql = "SELECT * from [" + cFileName.Replace("]", "") + "]";
-                OleDbCommand myCommand = new OleDbCommand(sql, excelCon);
+                OleDbCommand myCommand = new OleDbCommand(sql, csvConnection);
                 OleDbDataAdapter myDta = new OleDbDataAdapter(myCommand);
 
                 // Fill will automatically bind the information
@@ -205,7 +203,7 @@ namespace SLIDRet.UserInterface.UserControls
             }
             finally
             {
-                excelCon.Close();
+                csvConnection.Close();
                 this.Cursor = Cursors.Default;
             }
         }

@@ -309,9 +309,9 @@ namespace SLIDRet.UserInterface.UserControls
         /// <summary>
         /// Subscribes to the main window's language change.
         /// </summary>
-        public void languageChange(ref CustomDelegates.LanguageChanging d)
+        public void languageChange(ref CustomDelegates.LanguageChanging languageChanging)
         {
-            d += new CustomDelegates.LanguageChanging(onLanguageChange);
+            languageChanging += new CustomDelegates.LanguageChanging(onLanguageChange);
         }
 
         private void onLanguageChange(object sender, LanguageChangingEventArgs e)

@@ -612,14 +612,14 @@ namespace SLIDRet.UserInterface.UserControls
 
 
         /* alas event to allow host form to register for LanguageChanging events  */
-        public void languageChange(ref CustomDelegates.LanguageChanging d)
+        public void languageChange(ref CustomDelegates.LanguageChanging languageChanging)
         {
             // The delegate is passed by ref because += builds a new delegate instance. Without
             // ref, only the local copy would gain the handler, and language changes would never
             // reach this control.
-            d += onLnaguageChange;
+            languageChanging += onLanguageChange;
         }
-        private void onLnaguageChange(object sender, LanguageChangingEventArgs e)
+        private void onLanguageChange(object sender, LanguageChangingEventArgs e)
         {
             syncUILanguage();
         }

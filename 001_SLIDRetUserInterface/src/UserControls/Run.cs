@@ -28,8 +28,6 @@ namespace SLIDRet.UserInterface.UserControls
         public void populate(ref Query currentQuery, ref DMMS dmms)
         {
             Console.WriteLine(UsefullMethods.getFormattedOutput("In Run.populate()"));
-            this.dmms = new DMMS();
-            this.currentQuery = new Query();
             this.dmms = dmms;
             this.currentQuery = currentQuery;
 
@@ -84,15 +82,15 @@ namespace SLIDRet.UserInterface.UserControls
             ckbRenameYear.Checked = currentQuery.renameYearColumn;
 
             //Enable/disable SAS checkbox
-            Microsoft.Win32.RegistryKey keyClassesRoot = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("SAS.application");
+            Microsoft.Win32.RegistryKey sasApplicationKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("SAS.application");
             // SAS output is offered if either the SAS.application or the SAS.Program ProgID is
             // registered under HKEY_CLASSES_ROOT.
-            Microsoft.Win32.RegistryKey keyClassesRoot1 = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("SAS.Program");
-            if (keyClassesRoot != null)
+            Microsoft.Win32.RegistryKey sasProgramKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("SAS.Program");
+            if (sasApplicationKey != null)
             {
                 ckbSasDataset.Enabled = true;
             }
-            else if (keyClassesRoot1 != null)
+            else if (sasProgramKey != null)
             {
                 ckbSasDataset.Enabled = true;
             }
@@ -163,19 +161,19 @@ namespace SLIDRet.UserInterface.UserControls
                     // The save prompt is always shown. Its answer only matters for a query that
                     // has already been saved, because an unsaved query always goes to the save
                     // dialog.
-                    DialogResult result1;
+                    DialogResult saveRequestResult;
                     if (Properties.Settings.Default.isEnglish)
                     {
-                        result1 = MessageBox.Show(RunE.saveRequest, GeneralE.HeaderInformation, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                        saveRequestResult = MessageBox.Show(RunE.saveRequest, GeneralE.HeaderInformation, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
-                        result1 = MessageBox.Show(RunF.saveRequest, GeneralF.HeaderInformation, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+                        saveRequestResult = MessageBox.Show(RunF.saveRequest, GeneralF.HeaderInformation, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     }
                     // This defaults to OK. A saved query whose owner answers No skips the dialog
                     // and runs as it is.
-                    DialogResult result2 = DialogResult.OK;
-                    if (!currentQuery.saved || result1 == DialogResult.Yes)
+                    DialogResult saveDialogResult = DialogResult.OK;
+                    if (!currentQuery.saved || saveRequestResult == DialogResult.Yes)
                     {
                         SaveFileDialog sfd = new SaveFileDialog();
                         sfd.InitialDirectory = Properties.Settings.Default.queriesFolder;
@@ -186,8 +184,8 @@ namespace SLIDRet.UserInterface.UserControls
                         {
                             sfd.FileName = UsefullMethods.getFileName(currentQuery.getPathFilename());
                         }
-                        result2 = sfd.ShowDialog();
-                        if (result2.Equals(DialogResult.OK))
+                        saveDialogResult = sfd.ShowDialog();
+                        if (saveDialogResult.Equals(DialogResult.OK))
                         {
                             currentQuery.saveQuery(sfd.FileName);
                         }
@@ -195,7 +193,7 @@ namespace SLIDRet.UserInterface.UserControls
                     
                     // The run starts only when the save dialog was skipped or confirmed. If the
                     // dialog was cancelled, the run is aborted and the abort is logged below.
-                    if (result2 == DialogResult.OK)
+                    if (saveDialogResult == DialogResult.OK)
                     {
                         this.Cursor = Cursors.WaitCursor;
                         // The button stays disabled until builder_RunWorkerCompleted, so only one
@@ -226,7 +224,7 @@ namespace SLIDRet.UserInterface.UserControls
                         progressBar.Style = ProgressBarStyle.Marquee;
                         progressBar.MarqueeAnimationSpeed = 60;
                     }
-                    else if (result2 == DialogResult.Cancel)
+                    else if (saveDialogResult == DialogResult.Cancel)
                     {
                         if (Properties.Settings.Default.isEnglish)
                         {
@@ -684,13 +682,13 @@ namespace SLIDRet.UserInterface.UserControls
         #endregion
 
         #region Change language events
-        public void languageChange(ref CustomDelegates.LanguageChanging d)
+        public void languageChange(ref CustomDelegates.LanguageChanging languageChanging)
         {
-            // d is passed by ref, so += changes the caller's delegate field rather than a local
-            // copy.
-            d += new CustomDelegates.LanguageChanging(onLnaguageChange);
+            // languageChanging is passed by ref, so += changes the caller's delegate field rather
+            // than a local copy.
+            languageChanging += new CustomDelegates.LanguageChanging(onLanguageChange);
         }
-        private void onLnaguageChange(object sender, LanguageChangingEventArgs e)
+        private void onLanguageChange(object sender, LanguageChangingEventArgs e)
         {
             syncUILanguage();
         }

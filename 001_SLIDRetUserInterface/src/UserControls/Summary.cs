@@ -70,7 +70,7 @@ namespace SLIDRet.UserInterface.UserControls
 			}
 			
 			//Update the textbox that displays the unit of analysis
-			if (!currentQuery.analysisUnit.Equals((byte)0))
+			if (currentQuery.analysisUnit != 0)
 			{
                 if (Properties.Settings.Default.isEnglish)
                 {
@@ -141,10 +141,9 @@ namespace SLIDRet.UserInterface.UserControls
             //See if it is any leaf theme not included
             foreach (QueryData.VariablesRow row in currentQuery.variables.Rows)
             {
-                DMMS.SLIDRetThemesRow themeRow = dmms.SLIDRetThemes.NewSLIDRetThemesRow();
                 // Every variable's ThemeName has to match a theme code, because the row found here
                 // is used without a null check.
-                themeRow = dmms.SLIDRetThemes.FindByThemeCode(row.ThemeName);
+                DMMS.SLIDRetThemesRow themeRow = dmms.SLIDRetThemes.FindByThemeCode(row.ThemeName);
 
                 if (!excludeDuplicated.Contains(themeRow.ThemeCode.Trim()))
                 {
@@ -221,12 +220,12 @@ namespace SLIDRet.UserInterface.UserControls
 		/// <summary>
 		/// Snippet to register the on language change method on this userControl
 		/// </summary>
-		/// <param name="d">the delegate to add the on language change event</param>
-		public void languageChange(ref CustomDelegates.LanguageChanging d)
+		/// <param name="languageChanging">the delegate to add the on language change event</param>
+		public void languageChange(ref CustomDelegates.LanguageChanging languageChanging)
 		{
 			// The handler is added to the caller's delegate via ref, so the subscription is kept
 			// only because the caller's variable is updated.
-			d+=new CustomDelegates.LanguageChanging(onLnaguageChange);
+			languageChanging += new CustomDelegates.LanguageChanging(onLanguageChange);
 		}
 		
 		/// <summary>
@@ -234,7 +233,7 @@ namespace SLIDRet.UserInterface.UserControls
 		/// </summary>
 		/// <param name="sender">the object that sends the event</param>
 		/// <param name="e">the event argument (object)</param>
-		private void onLnaguageChange(object sender, LanguageChangingEventArgs e)
+		private void onLanguageChange(object sender, LanguageChangingEventArgs e)
 		{
 			syncUILanguage();
 		}

@@ -14,8 +14,8 @@ namespace SLIDRet.UserInterface.UserControls
         //*****************************Private members and methods***************************
         private Query currentQuery;
         private DMMS dmms;
-        private string currentlySelectedVar1;
-        private string currentlySelectedVar2;
+        private string lastSelectedVariable;
+        private string lastListedVariable;
 
         public VariableNavigation()
         {
@@ -23,8 +23,8 @@ namespace SLIDRet.UserInterface.UserControls
             syncUILanguage();
 
             // Empty means no description shown yet, so the first real selection always loads one.
-            this.currentlySelectedVar1 = "";
-            this.currentlySelectedVar2 = "";
+            this.lastSelectedVariable = "";
+            this.lastListedVariable = "";
         }
 
         public void populate(ref Query currentQuery, ref DMMS dmms)
@@ -280,10 +280,10 @@ namespace SLIDRet.UserInterface.UserControls
             // A bound ListBox can report the DataRowView itself as SelectedValue while it is
             // rebinding, and such values are skipped. Comparing against the last shown variable
             // avoids reloading the same description.
-            if (lsbSelectedVariables.Items.Count > 0 && lsbSelectedVariables.SelectedValue != null && lsbSelectedVariables.SelectedValue.ToString() != "System.Data.DataRowView" && lsbSelectedVariables.SelectedValue.ToString() != currentlySelectedVar1)
+            if (lsbSelectedVariables.Items.Count > 0 && lsbSelectedVariables.SelectedValue != null && lsbSelectedVariables.SelectedValue.ToString() != "System.Data.DataRowView" && lsbSelectedVariables.SelectedValue.ToString() != lastSelectedVariable)
             {
                 txtVariableDescr.Text = DmmsMethods.getVariableDescription(dmms, lsbSelectedVariables.SelectedValue.ToString(), true, Properties.Settings.Default.isEnglish);
-                currentlySelectedVar1 = lsbSelectedVariables.SelectedValue.ToString();
+                lastSelectedVariable = lsbSelectedVariables.SelectedValue.ToString();
             }
             //sure that it's not the System.Data.DataRowView got in some other way
         }
@@ -292,10 +292,10 @@ namespace SLIDRet.UserInterface.UserControls
         {
             // This uses its own last-shown variable, kept apart from the selected-variables list,
             // so switching between the two lists still refreshes the description.
-            if (clsbVariableDescr.SelectedValue != null && clsbVariableDescr.SelectedValue.ToString() != "System.Data.DataRowView" && clsbVariableDescr.SelectedValue.ToString() != currentlySelectedVar2)
+            if (clsbVariableDescr.SelectedValue != null && clsbVariableDescr.SelectedValue.ToString() != "System.Data.DataRowView" && clsbVariableDescr.SelectedValue.ToString() != lastListedVariable)
             {
                 txtVariableDescr.Text = DmmsMethods.getVariableDescription(dmms, clsbVariableDescr.SelectedValue.ToString(), true, Properties.Settings.Default.isEnglish);
-                currentlySelectedVar2 = clsbVariableDescr.SelectedValue.ToString();
+                lastListedVariable = clsbVariableDescr.SelectedValue.ToString();
             }
             //sure that it's not the System.Data.DataRowView got in some other way
         }
@@ -642,12 +642,12 @@ namespace SLIDRet.UserInterface.UserControls
         /// Subscribes this control to the caller's language event. The delegate is passed by ref
         /// because += creates a new delegate instance.
         /// </summary>
-        public void languageChange(ref LanguageChanging d)
+        public void languageChange(ref LanguageChanging languageChanging)
         {
-            d += onLnaguageChange;
+            languageChanging += onLanguageChange;
         }
 
-        private void onLnaguageChange(object sender, LanguageChangingEventArgs e)
+        private void onLanguageChange(object sender, LanguageChangingEventArgs e)
         {
             // The setting is saved only when the language actually changes, and the labels are
             // re-synced either way.
