@@ -46,7 +46,7 @@ namespace SLIDRet.UserInterface.UserControls
         {
             Console.WriteLine(UsefullMethods.getFormattedOutput("In DataViewer.populate()"));
             currentQuery = query;
-            csvPath = currentQuery.getPathFilename() + ".CSV";
+            csvPath = currentQuery.getPathFilename() + Query.csvExtension;
 
             // If there isn't a csv created then quit
             if (!File.Exists(csvPath))

@@ -71,7 +71,7 @@ namespace SLIDRet.UserInterface.UserControls
 
             // The rename-year box is hidden for "lg" analyses, but its Checked state is still
             // loaded from the query so the saved flag is kept.
-            if (currentQuery.analysisType.Equals("lg"))
+            if (currentQuery.analysisType.Equals(Query.LONGITUDINAL))
             {
                 ckbRenameYear.Visible = false;
             }
