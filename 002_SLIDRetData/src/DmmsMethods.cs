@@ -271,7 +271,7 @@ namespace SLIDRet.Data
             DMMS.SLIDRetAnalysisUnitsRow[] rows;
             // Only the exact text "cs" selects cross-sectional units. Any other value selects
             // longitudinal units, and a null analysisType throws.
-            if (analysisType.Equals("cs"))
+            if (analysisType.Equals(Query.CROSSSECTIONAL))
             {
                 rows = (DMMS.SLIDRetAnalysisUnitsRow[])dmms.SLIDRetAnalysisUnits.Select(dmms.SLIDRetAnalysisUnits.csColumn + "=True");
             }
@@ -292,7 +292,7 @@ namespace SLIDRet.Data
         /// </summary>
         public static SLIDRet.Data.Datasets.QueryData.VariablesDataTable getNavVarsTheme(String themeName, DMMS dmms, byte analysisUnit, string type)
         {
-            SLIDRet.Data.Datasets.QueryData.VariablesDataTable table = new SLIDRet.Data.Datasets.QueryData.VariablesDataTable();
+            SLIDRet.Data.Datasets.QueryData.VariablesDataTable table;
             // A themeName equal to the unit's decimal text (unit 3 and themeName "3") is treated
             // as the root of the unit, so every allowed variable is listed. Any other name is
             // handled as a theme code by getVariables.
@@ -454,8 +454,7 @@ namespace SLIDRet.Data
         public static void BubbleSort(ref DMMS.SLIDRetCodesetsRow[] rows)
         {
             int i, j;
-            // A one-element array used only as the swap slot.
-            DMMS.SLIDRetCodesetsRow[] temp = new DMMS.SLIDRetCodesetsRow[1];
+            DMMS.SLIDRetCodesetsRow temp;
             for (i = (rows.Length - 1); i >= 0; i--)
             {
 
@@ -463,9 +462,9 @@ namespace SLIDRet.Data
                 {
                     if (string.CompareOrdinal(rows[j - 1].Value, rows[j].Value) > 0)
                     {
-                        temp[0] = rows[j - 1];
+                        temp = rows[j - 1];
                         rows[j - 1] = rows[j];
-                        rows[j] = temp[0];
+                        rows[j] = temp;
 
                     }
                 }

@@ -248,7 +248,7 @@ namespace SLIDRet.Data
             List<int> yearList = new List<int>();
             // Returns null rather than an empty list for any other type, so callers must check for
             // null.
-            if ((analysisType != null) && (analysisType.Equals("cs")))
+            if ((analysisType != null) && (analysisType.Equals(Query.CROSSSECTIONAL)))
             {
                 if (SLID)
                 {
@@ -313,7 +313,6 @@ namespace SLIDRet.Data
             {
                 if (li.lchosen)
                 {
-                    yearHasPanels = new List<int>();
                     yearHasPanels = getPanelsForYear(li.cyear);
                     foreach (int panel in yearHasPanels)
                     {
