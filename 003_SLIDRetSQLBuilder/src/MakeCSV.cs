@@ -22,7 +22,7 @@ namespace SLIDRet.SQLBuilder
         {
 
             Console.WriteLine(UsefullMethods.getFormattedOutput("Starting MakeCSV"));
-            string CSVFile = query.getPathFilename() + ".CSV";
+            string CSVFile = query.getPathFilename() + Query.csvExtension;
 
             SqlDataReader myDataReader = null;
             FileStream csvFileStream = null;
@@ -466,7 +466,7 @@ namespace SLIDRet.SQLBuilder
         /// </summary>
         private static List<UstVarInfo> generateUstVars(Query query, DMMS dmms, List<string> columnsList, out List<UstVarInfo> ustVars)
         {
-            VariableInfo retVar = new VariableInfo();
+            VariableInfo retVar;
             ustVars = new List<UstVarInfo>();
             int count = 0;
             int vMinValid = 0;
@@ -530,7 +530,7 @@ namespace SLIDRet.SQLBuilder
 
             if (inValue >= ustVars[index].MaxValid)
             {
-                value = value;
+                // counted in the frequency table below only
             }
             else if (inValue > 0)
             {
@@ -566,7 +566,7 @@ namespace SLIDRet.SQLBuilder
 
             if (inValue >= ustVars[index].MaxValid)
             {
-                value = value;
+                // counted in the frequency table below only
             }
             else if (inValue > 0)
             {

@@ -27,7 +27,7 @@ namespace SLIDRet.SQLBuilder
             StreamWriter myStream;
             FileStream Newfile;
             //Create a out textfile:
-            string pathLAYfile = query.getPathFilename() + ".LAY";
+            string pathLAYfile = query.getPathFilename() + Query.layExtension;
             UsefullMethods.eraseFileIfExists(pathLAYfile, isEnglish);
 
             Newfile = new FileStream(pathLAYfile, FileMode.Create, FileAccess.Write);
@@ -98,7 +98,7 @@ namespace SLIDRet.SQLBuilder
             FileStream Newfile;
             
             //Create a out textfile:
-            string pathTXTfile = query.getPathFilename() + ".TXT";
+            string pathTXTfile = query.getPathFilename() + Query.txtExtension;
             UsefullMethods.eraseFileIfExists(pathTXTfile, isEnglish);
 
             Newfile = new FileStream(pathTXTfile, FileMode.Create, FileAccess.Write);
@@ -160,7 +160,7 @@ namespace SLIDRet.SQLBuilder
             StreamWriter myStream;
             FileStream Newfile;
             //Create a out textfile:
-            string pathLABfile = query.getPathFilename() + ".LAB";
+            string pathLABfile = query.getPathFilename() + Query.labExtension;
             UsefullMethods.eraseFileIfExists(pathLABfile, isEnglish);
 
             Newfile = new FileStream(pathLABfile, FileMode.Create, FileAccess.Write);
@@ -227,7 +227,7 @@ namespace SLIDRet.SQLBuilder
             StreamWriter myStream;
             FileStream Newfile;
             //Create a out textfile:
-            string pathCODfile = query.getPathFilename() + ".COD";
+            string pathCODfile = query.getPathFilename() + Query.codesetExtension;
             UsefullMethods.eraseFileIfExists(pathCODfile, isEnglish);
 
             Newfile = new FileStream(pathCODfile, FileMode.Create, FileAccess.Write);

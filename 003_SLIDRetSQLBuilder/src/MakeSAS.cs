@@ -30,7 +30,7 @@ namespace SLIDRet.SQLBuilder
             String fileDir = UsefullMethods.getPath(csvPath);
             String fileName = UsefullMethods.getFileName(csvPath);
             // Removes the last four characters, so "survey.csv" gives "survey".
-            fileName = fileName.Substring(0, fileName.Length - ".CSV".Length);
+            fileName = fileName.Substring(0, fileName.Length - Query.csvExtension.Length);
             sasFilePath = fileDir + "\\" + fileName + ".sas7bdat";
             UsefullMethods.eraseFileIfExists(sasFilePath, isEnglish);
 
@@ -69,10 +69,9 @@ namespace SLIDRet.SQLBuilder
                 VariableInfo vinfo = DmmsMethods.getVariableInfo(columnHeader[0].Replace("personid99", "personid").Replace("jobid1", "jobid"), dmms, false);
                 if (vinfo != null)
                 {
-                    string vLength = (vinfo.length + "").Replace(',', '.');
                     // Takes the length with a decimal comma turned into a point, then drops
                     // trailing zeros after the point, so "8,20" gives "8.2" and "10" stays "10".
-                    vLength = Regex.Replace((vinfo.length + "").Replace(',', '.'), @"(?<=\.\d*)0+$", "");
+                    string vLength = Regex.Replace((vinfo.length + "").Replace(',', '.'), @"(?<=\.\d*)0+$", "");
 
                     // A column missing from the metadata gets no informat or format; it is read
                     // as a number, so every later column keeps its field of the CSV.
@@ -117,8 +116,8 @@ namespace SLIDRet.SQLBuilder
             Console.WriteLine(UsefullMethods.getFormattedOutput("End of sas query"));
             Console.WriteLine(UsefullMethods.getFormattedOutput("Writing SAS Log"));
             worker.ReportProgress(0, "SAS Log:");
-            bool isnotfin = true;
-            while (isnotfin)
+            bool isNotFinished = true;
+            while (isNotFinished)
             {
                 // Reads the log in batches of up to 100 lines; a batch shorter than 100 means the
                 // log is exhausted.
@@ -131,7 +130,7 @@ namespace SLIDRet.SQLBuilder
 
                 if (lastread.Length < 100)
                 {
-                    isnotfin = false;
+                    isNotFinished = false;
                 }
             }
             Console.WriteLine(UsefullMethods.getFormattedOutput("End SAS Log"));
@@ -157,15 +156,15 @@ namespace SLIDRet.SQLBuilder
         public static string convertSQLTypeToSAS(string SQLType, string SQLSize)
         {
             if (SQLType == "Character")
-                return "$" + SQLSize + "";
+                return "$" + SQLSize;
             else if (SQLType == "Char")
-                return "$" + SQLSize + "";
+                return "$" + SQLSize;
             else if (SQLType == "Text")
-                return "$" + SQLSize + "";
+                return "$" + SQLSize;
             else if (SQLType == "Numeric")
-                return " " + SQLSize + "";
+                return " " + SQLSize;
             else if (SQLType == "Decimal")
-                return " " + SQLSize + "";
+                return " " + SQLSize;
             else if (SQLType == "Date")
                 return "yymmddn8";
             else

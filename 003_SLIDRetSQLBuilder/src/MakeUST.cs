@@ -23,7 +23,7 @@ namespace SLIDRet.SQLBuilder
             StreamWriter unvSW;
             FileStream unvFS;
             // Prepare the UST Stream
-            string Filename = query.getPathFilename() + ".UST";
+            string Filename = query.getPathFilename() + Query.ustExtension;
 
             // Any earlier report with the same name is deleted first, then re-created from
             // scratch.
@@ -159,8 +159,7 @@ namespace SLIDRet.SQLBuilder
         public static string varHeader(string var, Query query, DMMS dmms, string type, bool isEnglish, string dateType, string year)
         {
             string retVar = "";
-            VariableInfo tmp = new VariableInfo();
-            tmp = DmmsMethods.getVariableInfo(var.Replace("personid99", "personid"), dmms, false);
+            VariableInfo tmp = DmmsMethods.getVariableInfo(var.Replace("personid99", "personid"), dmms, false);
 
             string tmpType = "";
             // Date variables show the caller's date pattern. Other types show their length
@@ -169,12 +168,12 @@ namespace SLIDRet.SQLBuilder
             {
                 tmpType = dateType;
             }
-            else if ((object)tmp != null)
+            else if (tmp != null)
             {
                 
                 tmpType = tmp.type + "(" + Decimal.Floor(tmp.length) + ")";
             }
-            if ((object)tmp != null)
+            if (tmp != null)
             {
                 if (isEnglish)
                 {
@@ -258,16 +257,16 @@ namespace SLIDRet.SQLBuilder
         public static void BubbleSort(ref DMMS.SLIDRetCodesetsRow[] rows)
         {
             int i, j;
-            DMMS.SLIDRetCodesetsRow[] temp = new DMMS.SLIDRetCodesetsRow[1];
+            DMMS.SLIDRetCodesetsRow temp;
             for (i = (rows.Length-1); i >= 0; i--)
             {
                 for (j = 1; j <= i; j++)
                 {
                     if (string.CompareOrdinal(rows[j-1].Value, rows[j].Value) > 0)
                     {
-                        temp[0] = rows[j-1];
+                        temp = rows[j-1];
                         rows[j-1] = rows[j];
-                        rows[j] = temp[0];
+                        rows[j] = temp;
                     }
                 }
             }

@@ -28,12 +28,10 @@ namespace SLIDRet.SQLBuilder
         {
             // The cast throws if RunWorkerAsync was given another type, and it happens outside the
             // try block, so that failure is not reported as errorOccured.
-            QueryBuilderArgs myagrs = (QueryBuilderArgs)e.Argument;
+            QueryBuilderArgs queryBuilderArgs = (QueryBuilderArgs)e.Argument;
             
-            DMMS dmms = new DMMS();
-            dmms = myagrs.dmms;
-            Query currentQuery = new Query();
-            currentQuery = myagrs.currentQuery;
+            DMMS dmms = queryBuilderArgs.dmms;
+            Query currentQuery = queryBuilderArgs.currentQuery;
             // True selects the English resources and offsets, false the French ones; every message
             // below branches on this flag.
             bool isEnglish = currentQuery.outputLanguage;
@@ -43,7 +41,7 @@ namespace SLIDRet.SQLBuilder
                 DateTime mainTimeStart = System.DateTime.Now;
                 Console.WriteLine(UsefullMethods.getFormattedOutput("Starting QueryBuilder"));
 
-                string connString = UsefullMethods.getConnString(myagrs.DatabaseName, myagrs.ServerName);
+                string connString = UsefullMethods.getConnString(queryBuilderArgs.DatabaseName, queryBuilderArgs.ServerName);
                 bool isConnectionOk = UsefullMethods.testConnexion(connString);
                 List<string> result, columns, tablesList, zColumnsList;
                 List<int> queryVariablesIndex;
@@ -93,7 +91,7 @@ namespace SLIDRet.SQLBuilder
                         }
                         if (currentQuery.generateXML == true)
                         {
-                            MakeXML.convertCsvToXML(outputFile, currentQuery.getPathFilename() + ".XML", isEnglish);
+                            MakeXML.convertCsvToXML(outputFile, currentQuery.getPathFilename() + Query.xmlExtension, isEnglish);
 
                             if (isEnglish)
                             {

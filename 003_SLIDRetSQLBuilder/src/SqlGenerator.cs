@@ -498,8 +498,7 @@ namespace SLIDRet.SQLBuilder
             if (query.isLongitudinal())
             {
                 string panel = query.panel;
-                string[] panelSplitter = new string[3];
-                panelSplitter = panel.Split(' ', '+');
+                string[] panelSplitter = panel.Split(' ', '+');
 
                 if (panel.Contains("+"))
                 {
@@ -652,7 +651,7 @@ namespace SLIDRet.SQLBuilder
 
             if (restrictRow.Year == "")
             {
-                where.Append(restrctionsVar(restrictRow));
+                where.Append(restrictionsVar(restrictRow));
             }
             else
             {
@@ -660,7 +659,7 @@ namespace SLIDRet.SQLBuilder
                 {
                     where.Append("(");
                 }
-                where.Append(restrctionsVar(restrictRow));
+                where.Append(restrictionsVar(restrictRow));
                 where.Append(" AND ");
                 where.Append(yearColumn + " =" + restrictRow.Year + ")");
                 where.Append(" OR (");
@@ -685,7 +684,7 @@ namespace SLIDRet.SQLBuilder
         /// </summary>
         /// <param name="row">The restrictions Data row</param>
         /// <returns>The where clause for the restriction WITHOUT year</returns>
-        private string restrctionsVar(QueryData.RestrictionsRow row)
+        private string restrictionsVar(QueryData.RestrictionsRow row)
         {
             StringBuilder restriction = new StringBuilder();
 

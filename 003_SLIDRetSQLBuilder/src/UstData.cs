@@ -51,7 +51,7 @@ namespace SLIDRet.SQLBuilder
         /// </summary>
         public void incrementOrCreate(string codesetVal, double weightValue)
         {
-            int rowNumber = codesets.FindIndex(v => v.codesetVal == (string)codesetVal);
+            int rowNumber = codesets.FindIndex(v => v.codesetVal == codesetVal);
             if (rowNumber != -1)
             {
                 UstValues value = codesets[rowNumber];
@@ -72,7 +72,7 @@ namespace SLIDRet.SQLBuilder
         /// </summary>
         public void incrementOrCreate(string codesetVal, string codesetSubVal, double weightValue)
         {
-            int rowNumber = codesets.FindIndex(v => (v.codesetVal == (string)codesetVal && v.codesetSubVal == (string)codesetSubVal));
+            int rowNumber = codesets.FindIndex(v => (v.codesetVal == codesetVal && v.codesetSubVal == codesetSubVal));
             if (rowNumber != -1)
             {
                 UstValues value = codesets[rowNumber];
