@@ -61,8 +61,8 @@ namespace SLIDRet.UserInterface.Forms
             languageBindings();
             if (Settings.Default.showWelcome)
             {
-                WelcomeScreen ws = new WelcomeScreen();
-                ws.ShowDialog();
+                WelcomeScreen welcomeScreen = new WelcomeScreen();
+                welcomeScreen.ShowDialog();
             }
             // Fires the language change once at load, so all bound controls pick up the saved
             // language. languageBindings must run before this call, or the controls would miss it.
@@ -543,9 +543,9 @@ namespace SLIDRet.UserInterface.Forms
         {
             // The options dialog gets languageChanging by ref, so it can raise language changes. The
             // connection list is reloaded after it closes, to pick up any edits.
-            Option o = new Option(ref languageChanging, tabPageNumber);
-            o.ShowDialog();
-            o.Dispose();
+            Option options = new Option(ref languageChanging, tabPageNumber);
+            options.ShowDialog();
+            options.Dispose();
             loadConnManager();
         }
         //___MENU/TOOLBAR EVENT HANDLERS_______________________________
@@ -618,8 +618,8 @@ namespace SLIDRet.UserInterface.Forms
         //--------
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AboutBox a = new AboutBox();
-            a.ShowDialog();
+            AboutBox aboutBox = new AboutBox();
+            aboutBox.ShowDialog();
         }
         //--------
         private void tsbSearch_Click(object sender, EventArgs e)

@@ -238,7 +238,7 @@ namespace SLIDRet.UserInterface.UserControls
 			syncUILanguage();
 		}
 
-        private void btnHelpSymmary_Click(object sender, EventArgs e)
+        private void btnHelpSummary_Click(object sender, EventArgs e)
         {
             // The help topic passed follows the current language setting at click time.
             if (Properties.Settings.Default.isEnglish)
@@ -292,7 +292,7 @@ namespace SLIDRet.UserInterface.UserControls
             this.lblSelectedVariables = new System.Windows.Forms.Label();
             this.lblAnalysisUnit = new System.Windows.Forms.Label();
             this.lblSelectedYear = new System.Windows.Forms.Label();
-            this.btnHelpSymmary = new System.Windows.Forms.Button();
+            this.btnHelpSummary = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // txtSummaryVarInfo
@@ -457,29 +457,29 @@ namespace SLIDRet.UserInterface.UserControls
             this.lblSelectedYear.TabIndex = 9;
             this.lblSelectedYear.Text = "lblSelectedYear";
             // 
-            // btnHelpSymmary
+            // btnHelpSummary
             // 
-            this.btnHelpSymmary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnHelpSymmary.AutoSize = true;
-            this.btnHelpSymmary.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.btnHelpSymmary.BackColor = System.Drawing.Color.Transparent;
-            this.btnHelpSymmary.FlatAppearance.BorderSize = 0;
-            this.btnHelpSymmary.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.btnHelpSymmary.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnHelpSymmary.ForeColor = System.Drawing.SystemColors.ControlLight;
-            this.btnHelpSymmary.Image = global::SLIDRet.UserInterface.Properties.Resources.help;
-            this.btnHelpSymmary.Location = new System.Drawing.Point(751, 3);
-            this.btnHelpSymmary.Name = "btnHelpSymmary";
-            this.btnHelpSymmary.Size = new System.Drawing.Size(22, 22);
-            this.btnHelpSymmary.TabIndex = 12;
-            this.btnHelpSymmary.UseVisualStyleBackColor = false;
-            this.btnHelpSymmary.Click += new System.EventHandler(this.btnHelpSymmary_Click);
+            this.btnHelpSummary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnHelpSummary.AutoSize = true;
+            this.btnHelpSummary.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.btnHelpSummary.BackColor = System.Drawing.Color.Transparent;
+            this.btnHelpSummary.FlatAppearance.BorderSize = 0;
+            this.btnHelpSummary.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnHelpSummary.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnHelpSummary.ForeColor = System.Drawing.SystemColors.ControlLight;
+            this.btnHelpSummary.Image = global::SLIDRet.UserInterface.Properties.Resources.help;
+            this.btnHelpSummary.Location = new System.Drawing.Point(751, 3);
+            this.btnHelpSummary.Name = "btnHelpSummary";
+            this.btnHelpSummary.Size = new System.Drawing.Size(22, 22);
+            this.btnHelpSummary.TabIndex = 12;
+            this.btnHelpSummary.UseVisualStyleBackColor = false;
+            this.btnHelpSummary.Click += new System.EventHandler(this.btnHelpSummary_Click);
             // 
             // Summary
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.btnHelpSymmary);
+            this.Controls.Add(this.btnHelpSummary);
             this.Controls.Add(this.txtSummaryVarInfo);
             this.Controls.Add(this.lblThemeEntity);
             this.Controls.Add(this.txtThemesEntity);
@@ -511,7 +511,7 @@ namespace SLIDRet.UserInterface.UserControls
         private System.Windows.Forms.Label lblSelectedVariables;
         private System.Windows.Forms.Label lblAnalysisUnit;
         private System.Windows.Forms.Label lblSelectedYear;
-        private System.Windows.Forms.Button btnHelpSymmary;
+        private System.Windows.Forms.Button btnHelpSummary;
     }
 #endregion
 }

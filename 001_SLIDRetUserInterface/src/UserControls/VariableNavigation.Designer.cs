@@ -22,7 +22,7 @@ namespace SLIDRet.UserInterface.UserControls
             this.lblTheme = new System.Windows.Forms.Label();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
             this.btnCloseSearch = new System.Windows.Forms.Button();
-            this.bthHelpVariableLList = new System.Windows.Forms.Button();
+            this.btnHelpVariableList = new System.Windows.Forms.Button();
             this.btnClearSelVarList = new System.Windows.Forms.Button();
             this.ckbCheckAllVars = new System.Windows.Forms.CheckBox();
             this.clsbVariableDescr = new System.Windows.Forms.CheckedListBox();
@@ -119,7 +119,7 @@ namespace SLIDRet.UserInterface.UserControls
             // 
             this.splitContainer2.Panel1.BackColor = System.Drawing.SystemColors.Control;
             this.splitContainer2.Panel1.Controls.Add(this.btnCloseSearch);
-            this.splitContainer2.Panel1.Controls.Add(this.bthHelpVariableLList);
+            this.splitContainer2.Panel1.Controls.Add(this.btnHelpVariableList);
             this.splitContainer2.Panel1.Controls.Add(this.btnClearSelVarList);
             this.splitContainer2.Panel1.Controls.Add(this.ckbCheckAllVars);
             this.splitContainer2.Panel1.Controls.Add(this.clsbVariableDescr);
@@ -147,22 +147,22 @@ namespace SLIDRet.UserInterface.UserControls
             this.btnCloseSearch.UseVisualStyleBackColor = true;
             this.btnCloseSearch.Click += new System.EventHandler(this.btnCloseSearch_Click);
             // 
-            // bthHelpVariableLList
+            // btnHelpVariableList
             // 
-            this.bthHelpVariableLList.AutoSize = true;
-            this.bthHelpVariableLList.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.bthHelpVariableLList.BackColor = System.Drawing.Color.Transparent;
-            this.bthHelpVariableLList.FlatAppearance.BorderSize = 0;
-            this.bthHelpVariableLList.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.bthHelpVariableLList.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.bthHelpVariableLList.ForeColor = System.Drawing.SystemColors.ControlLight;
-            this.bthHelpVariableLList.Image = global::SLIDRet.UserInterface.Properties.Resources.help;
-            this.bthHelpVariableLList.Location = new System.Drawing.Point(2, 3);
-            this.bthHelpVariableLList.Name = "bthHelpVariableLList";
-            this.bthHelpVariableLList.Size = new System.Drawing.Size(22, 22);
-            this.bthHelpVariableLList.TabIndex = 14;
-            this.bthHelpVariableLList.UseVisualStyleBackColor = false;
-            this.bthHelpVariableLList.Click += new System.EventHandler(this.bthHelpVariableLList_Click);
+            this.btnHelpVariableList.AutoSize = true;
+            this.btnHelpVariableList.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.btnHelpVariableList.BackColor = System.Drawing.Color.Transparent;
+            this.btnHelpVariableList.FlatAppearance.BorderSize = 0;
+            this.btnHelpVariableList.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnHelpVariableList.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnHelpVariableList.ForeColor = System.Drawing.SystemColors.ControlLight;
+            this.btnHelpVariableList.Image = global::SLIDRet.UserInterface.Properties.Resources.help;
+            this.btnHelpVariableList.Location = new System.Drawing.Point(2, 3);
+            this.btnHelpVariableList.Name = "btnHelpVariableList";
+            this.btnHelpVariableList.Size = new System.Drawing.Size(22, 22);
+            this.btnHelpVariableList.TabIndex = 14;
+            this.btnHelpVariableList.UseVisualStyleBackColor = false;
+            this.btnHelpVariableList.Click += new System.EventHandler(this.btnHelpVariableList_Click);
             // 
             // btnClearSelVarList
             // 
@@ -327,7 +327,7 @@ namespace SLIDRet.UserInterface.UserControls
         private System.Windows.Forms.ListBox lsbSelectedVariables;
         private System.Windows.Forms.RichTextBox txtVariableDescr;
         private System.Windows.Forms.Button btnHelpThemes;
-        private System.Windows.Forms.Button bthHelpVariableLList;
+        private System.Windows.Forms.Button btnHelpVariableList;
         private System.Windows.Forms.Button btnCloseSearch;
     }
 }

@@ -671,7 +671,7 @@ namespace SLIDRet.UserInterface.UserControls
             }
         }
 
-        private void bthHelpVariableLList_Click(object sender, EventArgs e)
+        private void btnHelpVariableList_Click(object sender, EventArgs e)
         {
             if (Properties.Settings.Default.isEnglish)
             {
