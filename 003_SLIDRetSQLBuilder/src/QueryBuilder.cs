@@ -43,11 +43,11 @@ namespace SLIDRet.SQLBuilder
 
                 string connString = UsefullMethods.getConnString(queryBuilderArgs.DatabaseName, queryBuilderArgs.ServerName);
                 bool isConnectionOk = UsefullMethods.testConnexion(connString);
-                List<string> result, columns, tablesList, zColumnsList;
-                List<int> queryVariablesIndex;
-                string groupByString;
-                int numVar;
-                int colOffset;
+                List<string> queryVariables, lgVariablesList, queryResultVars, columnsList;
+                List<int> lgColumnsIndex;
+                string lgCheckField;
+                int noQueryResultTblKeys;
+                int checkFieldIndex;
                 string baseName = UsefullMethods.getFileName(currentQuery.path);
                 // Strips the last four characters, the ".QRY" extension, so a path with a shorter
                 // name would throw here.
@@ -56,8 +56,8 @@ namespace SLIDRet.SQLBuilder
                 SqlGenerator mySqlGenerator = new SqlGenerator();
                 // The SQL and the table layout are generated even when the connection test failed,
                 // so the dictionary and layout files can still be written offline.
-                string mySql = mySqlGenerator.generateSql(currentQuery, dmms, out result, out columns, out numVar, isConnectionOk, out groupByString, out colOffset, true);
-                int numRows = mySqlGenerator.generateTables(currentQuery, result, out tablesList, out zColumnsList, out queryVariablesIndex, columns, numVar, groupByString, currentQuery.renameYearColumn);
+                string mySql = mySqlGenerator.generateSql(currentQuery, dmms, out queryVariables, out lgVariablesList, out noQueryResultTblKeys, isConnectionOk, out lgCheckField, out checkFieldIndex, true);
+                int yearIndex = mySqlGenerator.generateTables(currentQuery, queryVariables, out queryResultVars, out columnsList, out lgColumnsIndex, lgVariablesList, noQueryResultTblKeys, lgCheckField, currentQuery.renameYearColumn);
 
                 e.Result = null;
                 // Only the outputs that read rows from the database need a working connection; the
@@ -73,7 +73,7 @@ namespace SLIDRet.SQLBuilder
                         List<UstVarInfo> listUSTVarInfo;
                         // The CSV is always written first because XML, SAS and the univariate
                         // statistics are all built from it or from the values it returns.
-                        outputFile = MakeCSV.makeCSV(currentQuery, zColumnsList, queryVariablesIndex, mySql, numVar, connString, dmms, result.Count, out numRecords, groupByString, colOffset, out sumVar, out listUSTData, out listUSTVarInfo, numRows);
+                        outputFile = MakeCSV.makeCSV(currentQuery, columnsList, lgColumnsIndex, mySql, noQueryResultTblKeys, connString, dmms, queryVariables.Count, out numRecords, lgCheckField, checkFieldIndex, out sumVar, out listUSTData, out listUSTVarInfo, yearIndex);
 
                         if (currentQuery.generateCSV == true)
                         {
@@ -108,7 +108,7 @@ namespace SLIDRet.SQLBuilder
                             string sasPath;
                             // e.Result stays null unless a SAS program is requested, so the
                             // completion handler sees the SAS result only in that case.
-                            e.Result = MakeSAS.makeSAS(outputFile, zColumnsList, dmms, isEnglish, out sasPath, this);
+                            e.Result = MakeSAS.makeSAS(outputFile, columnsList, dmms, isEnglish, out sasPath, this);
 
                             // The message is reported only if the SAS file really exists, since
                             // makeSAS may finish without writing it.
@@ -162,7 +162,7 @@ namespace SLIDRet.SQLBuilder
                 
                 if (currentQuery.generateDictionnary == true)
                 {
-                    MakeFiles.makeDictionnary(currentQuery, result, dmms, isEnglish);
+                    MakeFiles.makeDictionnary(currentQuery, queryVariables, dmms, isEnglish);
                     
                     if (isEnglish)
                     {
@@ -176,9 +176,9 @@ namespace SLIDRet.SQLBuilder
 
                 if (currentQuery.generateLay == true)
                 {
-                    MakeFiles.makeLayout(currentQuery, zColumnsList, dmms, isEnglish);
-                    MakeFiles.makeLabels(currentQuery, zColumnsList, dmms, isEnglish);
-                    MakeFiles.makeCodesets(currentQuery, tablesList, dmms, isEnglish);
+                    MakeFiles.makeLayout(currentQuery, columnsList, dmms, isEnglish);
+                    MakeFiles.makeLabels(currentQuery, columnsList, dmms, isEnglish);
+                    MakeFiles.makeCodesets(currentQuery, queryResultVars, dmms, isEnglish);
 
                     if (isEnglish)
                     {

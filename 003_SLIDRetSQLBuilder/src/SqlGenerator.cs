@@ -308,7 +308,7 @@ namespace SLIDRet.SQLBuilder
                 }
             }
             orderSelect(ref queryVariables, queryTables, universeTableName, query.isLongitudinal(), NbrQueryResultTblKeys, sqlCheckField, out checkFieldIndex);
-            sqlQuery.SelectColumns(queryVariables.ToArray() as string[]);
+            sqlQuery.SelectColumns(queryVariables.ToArray());
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace SLIDRet.SQLBuilder
             //the FAMILIES and the JOURNAL file as intermediaries
             //here we create a list of listes.  Each class in that list is the lineage for a specific table
             List<List<string>> ancestorsList = new List<List<string>>();
-            List<string> ancestors = new List<string>();
+            List<string> ancestors;
             foreach (string ltable in queryTables)
             {
                 ancestors = getAncestors(query.analysisUnit, dmms, ltable, universeTableName);
@@ -422,8 +422,8 @@ namespace SLIDRet.SQLBuilder
             int tableCount = OrderedJoinTbls.Count;
             string relatedTable;
             string parentTable;
-            List<string> parentKeys = new List<string>();
-            List<string> childKeys = new List<string>();
+            List<string> parentKeys;
+            List<string> childKeys;
 
             //The join types.  See comments in CodeEngine.Framework.QueryBuilder.Enums.JoinType.cs 
             JoinType joinType;
@@ -873,18 +873,18 @@ namespace SLIDRet.SQLBuilder
             out List<int> lgColumnsIndex, List<string> lgVariableList, int numberTableKeys, string lgCheckField, bool renameYearColumn)
         {
             QueryResultVars = new List<string>();
-            string[] splitter = new string[2];
-            int lgYears = 0;
-            foreach (string bleh in queryVariables)
+            string[] splitter;
+            int yearIndex = 0;
+            foreach (string queryVariable in queryVariables)
             {
-                splitter = bleh.Split('.', ' ');
+                splitter = queryVariable.Split('.', ' ');
                 switch (splitter.Length)
                 {
                     case 2:
                         if (query.isLongitudinal() && splitter[1].ToLower().StartsWith("year")) { numberTableKeys--; }
                         else { 
                             // the position of the year column, where the univariate statistics read each row's year
-                            if (splitter[1].ToLower().StartsWith("year")) { lgYears = QueryResultVars.Count; }
+                            if (splitter[1].ToLower().StartsWith("year")) { yearIndex = QueryResultVars.Count; }
                             if (splitter[1].ToLower().StartsWith("year") && renameYearColumn != false) { QueryResultVars.Add("year"); }
                             else {
                                 if(splitter[1].StartsWith("personid")){
@@ -901,7 +901,7 @@ namespace SLIDRet.SQLBuilder
                         break;
 
                     default:
-                        QueryResultVars.Add(bleh);
+                        QueryResultVars.Add(queryVariable);
                         break;
 
                 }
@@ -916,24 +916,24 @@ namespace SLIDRet.SQLBuilder
             {
                 for (int i = 0; i < QueryResultVars.Count; i++)
                 {
-                    columnsList.Add(Convert.ToString(QueryResultVars[i]));
+                    columnsList.Add(QueryResultVars[i]);
                 }
             }
             else
             {
                 for (int i = 0; i < numberTableKeys; i++)
                 {
-                    columnsList.Add(Convert.ToString(QueryResultVars[i]));
+                    columnsList.Add(QueryResultVars[i]);
                 }
                 for (int i = numberTableKeys; i < QueryResultVars.Count; i++)
                 {
                     if (QueryResultVars[i] == lgCheckField || QueryResultVars[i] == "xxx")
                     {
-                        columnsList.Add(Convert.ToString(QueryResultVars[i]));
+                        columnsList.Add(QueryResultVars[i]);
                     }
                     else if (lgVariableList.Contains(QueryResultVars[i]))
                     {
-                        columnsList.Add(Convert.ToString(QueryResultVars[i]));
+                        columnsList.Add(QueryResultVars[i]);
                         lgColumnsIndex.Add(i);
                     }
                     else
@@ -944,14 +944,14 @@ namespace SLIDRet.SQLBuilder
                         foreach (QueryData.YearsRow row in table)
                         {
  
-                            columnsList.Add(Convert.ToString(QueryResultVars[i]) + "_" + row.Year);
+                            columnsList.Add(QueryResultVars[i] + "_" + row.Year);
                         }
                     }
                 }
             }
             
             
-            return lgYears;
+            return yearIndex;
 
         }
         #endregion
