@@ -161,14 +161,14 @@ namespace SLIDRet.SQLBuilder
             }
             stringToReturn += "\n";
             if (isEnglish)
-                stringToReturn += "Mean value (weighted) of all valid, non-zero values".ToString().PadRight(55, ' ');
+                stringToReturn += "Mean value (weighted) of all valid, non-zero values".PadRight(55, ' ');
             else
-                stringToReturn += "Moyenne (pondérée) de toutes les valeurs non nulles".ToString().PadRight(55, ' ');
+                stringToReturn += "Moyenne (pondérée) de toutes les valeurs non nulles".PadRight(55, ' ');
 
             // Only positive values feed the mean; with none, "--" is shown instead of dividing by
             // zero.
             if (var.GrThZeroCount > 0)
-                stringToReturn += ((decimal)(var.GrThZeroSum / var.GrThZeroCount)).ToString("0,0").PadLeft(26, ' ');
+                stringToReturn += (var.GrThZeroSum / var.GrThZeroCount).ToString("0,0").PadLeft(26, ' ');
             else
                 stringToReturn += "--".PadLeft(26, ' ');
 
@@ -176,9 +176,9 @@ namespace SLIDRet.SQLBuilder
             stringToReturn += "\n";
             stringToReturn += "\n";
             if (isEnglish)
-                stringToReturn += "Distribution of valid, positive non-zero values".ToString().PadRight(55, ' ');
+                stringToReturn += "Distribution of valid, positive non-zero values".PadRight(55, ' ');
             else
-                stringToReturn += "Distribution des valeurs valides, positive et non-nulles".ToString().PadRight(55, ' ');
+                stringToReturn += "Distribution des valeurs valides, positive et non-nulles".PadRight(55, ' ');
 
             stringToReturn += "\n";
 
@@ -189,15 +189,15 @@ namespace SLIDRet.SQLBuilder
             // 91, 100, 110, 125, 150, 200, then MaxValid. Edges are rounded up, so a small mean
             // can give repeated edges and empty buckets.
             int[] intervals = new int[] { 0, // Data starts at 0
-                                            (int)Math.Ceiling(mean / (decimal)2.0),
-                                            (int)Math.Ceiling(mean / (decimal)1.5),
-                                            (int)Math.Ceiling(mean / (decimal)1.25),
-                                            (int)Math.Ceiling(mean / (decimal)1.1),
+                                            (int)Math.Ceiling(mean / 2.0m),
+                                            (int)Math.Ceiling(mean / 1.5m),
+                                            (int)Math.Ceiling(mean / 1.25m),
+                                            (int)Math.Ceiling(mean / 1.1m),
                                             (int)Math.Ceiling(mean),
-                                            (int)Math.Ceiling(mean * (decimal)1.1),
-                                            (int)Math.Ceiling(mean * (decimal)1.25),
-                                            (int)Math.Ceiling(mean * (decimal)1.5),
-                                            (int)Math.Ceiling(mean * (decimal)2.0),
+                                            (int)Math.Ceiling(mean * 1.1m),
+                                            (int)Math.Ceiling(mean * 1.25m),
+                                            (int)Math.Ceiling(mean * 1.5m),
+                                            (int)Math.Ceiling(mean * 2.0m),
                                             (int)Math.Ceiling((decimal)var.MaxValid) };
             // Takes edges i and i+1, so intervals must hold exactly 11 entries.
             for (int i = 0; i < 10; i++)
@@ -252,8 +252,8 @@ namespace SLIDRet.SQLBuilder
         {
             string stringToReturn = "";
             stringToReturn += ((decimal)(Convert.ToInt64(count))).ToString("#,##0").PadLeft(10, ' ');
-            stringToReturn += ((decimal)System.Math.Round(weightCount)).ToString("#,##0").PadLeft(16, ' ');
-            stringToReturn += ((decimal)(System.Math.Round((weightCount / weightSum) * 100, 1))).ToString("#,##0.0").PadLeft(12, ' ');
+            stringToReturn += System.Math.Round(weightCount).ToString("#,##0").PadLeft(16, ' ');
+            stringToReturn += System.Math.Round((weightCount / weightSum) * 100, 1).ToString("#,##0.0").PadLeft(12, ' ');
             stringToReturn += "\n";
             return stringToReturn;
         }
