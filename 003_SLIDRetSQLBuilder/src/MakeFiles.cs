@@ -267,7 +267,7 @@ namespace SLIDRet.SQLBuilder
                     // The variable name is placed inside quotes in the filter expression, so a
                     // name containing a quote breaks Select.
                     DMMS.SLIDRetCodesetsRow[] filteredResult = (DMMS.SLIDRetCodesetsRow[])dmms.SLIDRetCodesets.Select((dmms.SLIDRetCodesets.CodesetNameColumn.ColumnName + "='" + varInfo.variableName + "'"));
-                    MakeUST.BubbleSort(ref filteredResult);        //Sorting by CodesetValueColumn.ColumnName Code per variable
+                    DmmsMethods.BubbleSort(ref filteredResult);        //Sorting by CodesetValueColumn.ColumnName Code per variable
                     for (int k = 0; k < filteredResult.Length; k++)
                     {
                         if (charPrefix == "$")

@@ -250,27 +250,5 @@ namespace SLIDRet.SQLBuilder
             chunks.Insert(counter, previousLine);
         }
 
-        /// <summary>
-        /// Sorts the rows in place, in ascending ordinal order of Value. Ordinal order compares
-        /// characters, not numbers, so "10" sorts before "9".
-        /// </summary>
-        public static void BubbleSort(ref DMMS.SLIDRetCodesetsRow[] rows)
-        {
-            int i, j;
-            DMMS.SLIDRetCodesetsRow temp;
-            for (i = (rows.Length-1); i >= 0; i--)
-            {
-                for (j = 1; j <= i; j++)
-                {
-                    if (string.CompareOrdinal(rows[j-1].Value, rows[j].Value) > 0)
-                    {
-                        temp = rows[j-1];
-                        rows[j-1] = rows[j];
-                        rows[j] = temp;
-                    }
-                }
-            }
-        }
-
     }
 }

@@ -96,7 +96,7 @@ namespace SLIDRet.SQLBuilder
             // Single quotes in the name are doubled so the DataTable filter expression stays well
             // formed.
             DMMS.SLIDRetCodesetsRow[] codesetValues = (DMMS.SLIDRetCodesetsRow[])dmms.SLIDRetCodesets.Select(dmms.SLIDRetCodesets.CodesetNameColumn.ColumnName + "='" + (variableName ?? "").Replace("'", "''") + "'", dmms.SLIDRetCodesets.ValueColumn.ColumnName);
-            MakeUST.BubbleSort(ref codesetValues);
+            DmmsMethods.BubbleSort(ref codesetValues);
             if (var.Type == "Character")
             {
                 stringToReturn += generateCharString(codesetValues, var, isEnglish);
